@@ -1,0 +1,47 @@
+using System;
+using System.Xml.Serialization;
+using WeldaLio.Bo.Core;
+using System.Windows.Forms;
+
+internal sealed class CipherSerializer
+{
+    #region Static
+
+    #region Methods
+
+    public static bool TryLoadEncrypted(XmlSerializer serializer, byte[] fileBytes, SymmetricKey key,
+                                        out object firstDeserializationResult)
+    {
+        firstDeserializationResult = null;
+
+        if (fileBytes == null)
+        {
+            return false;
+        }
+
+        if (key == null)
+        {
+            return false;
+        }
+
+        try
+        {
+            SymmetricCipher aesUtility = new SymmetricCipher(key);
+
+            byte[] resBytes = aesUtility.Decrypt(fileBytes);
+
+            XmlFileLoader.TryLoadBytes(resBytes, serializer, out firstDeserializationResult);
+        } catch (Exception exc)
+        {
+            System.Diagnostics.Debug.WriteLine(exc.Message);
+            MessageBox.Show(exc.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    #endregion
+
+    #endregion
+}

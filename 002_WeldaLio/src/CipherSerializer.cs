@@ -1,0 +1,20 @@
+using WeldaLio.Bo.Core;
+using WeldaLio.Services;
+using WeldaLio.Services.Encryption;
+using System.Xml.Serialization;
+
+internal sealed class CipherSerializer
+{
+    /// <summary>
+    /// Returns null rather than throwing when the object or the key is null.
+    /// </summary>
+    public static byte[] SerializeEncrypted(XmlSerializer serializer, object obj, SymmetricKey symmetricKey)
+    {
+        if (obj == null) return null;
+        if (symmetricKey == null) return null;
+        var bytes = XmlFileLoader.Serialize(serializer, obj);
+        var crypter = new SymmetricCipher(symmetricKey);
+        byte[] result = crypter.Encrypt(bytes);
+        return result;
+    }
+}

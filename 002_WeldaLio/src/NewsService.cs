@@ -1,0 +1,75 @@
+using WeldaLio;
+using WeldaLio.Bo;
+using WeldaLio.Bo.Core;
+using WeldaLio.Bo.Core.Local;
+using WeldaLio.Bo.Core.Request;
+using WeldaLio.Bo.Core.Response;
+using WeldaLio.Bo.PluginsXml;
+using WeldaLio.Constants;
+using WeldaLio.Services.Encryption;
+using System;
+
+/// <summary>
+/// Этот класс предназначен для подписки на рассылку, для случаев реализации сторонней защиты
+/// </summary>
+internal sealed class NewsService
+{
+    /// <summary>
+    /// Опции проекта
+    /// </summary>
+    private readonly ProjectOptionsManualProtection _projectOptions;
+
+    /// <summary>
+    /// Класс предназначен для для подписки на рассылку, для случаев реализации сторонней защиты
+    /// </summary>
+    /// <param name="projectOptions">Опции проекта</param>
+    public NewsService(ProjectOptionsManualProtection projectOptions)
+    {
+        this._projectOptions = projectOptions;
+    }
+
+    /// <summary>
+    /// Empty email yields null without a request; the email is lowercased before sending, and the
+    /// current machine's bindings go with it.
+    /// </summary>
+    public LocalSubscribeForNews SubscribeForNews(string email)
+    {
+        if (string.IsNullOrEmpty(email)) return null;
+        var platform = new PlatformBindingsFactory();
+
+        var request = new SubscribeForNewsRequest();
+        request.ClientRsaPublicKey = null;
+        request.PlatformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
+        request.Email = email.ToLower();
+
+        RsaPublicKey pkiServer;
+        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);
+
+        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+
+        var wcfClient = new ActivationClient(_projectOptions.PlatformType);
+
+        Object responseObj;
+        var tranzactionStatus = wcfClient.SendRequest(RequestType.SubscribeForNews, request, symmetricKeyForMessage, pkiServer, _projectOptions.Version, out responseObj);
+
+        // Transport failure gives null; a server-side rejection arrives as a response code.
+        if (!tranzactionStatus) return null;
+
+        var response = (SubscribeForNewsResponse)responseObj;
+
+        var result = SubscribeForNewsResponseToLocalSubscribeForNewsResponse(response);
+
+        return result;
+    }
+
+
+    private LocalSubscribeForNews SubscribeForNewsResponseToLocalSubscribeForNewsResponse(SubscribeForNewsResponse response)
+    {
+        var result = new LocalSubscribeForNews
+        {
+            ClientResponseCode = ResponseCodeMapper.ParseResponseCode(response.ResponseCode),
+            Message = response.Message
+        };
+        return result;
+    }
+}

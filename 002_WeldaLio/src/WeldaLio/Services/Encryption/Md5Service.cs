@@ -1,0 +1,44 @@
+using System.Security.Cryptography;
+using System.Text;
+
+namespace WeldaLio.Services.Encryption {
+    public class Md5Service {
+        /// <summary>
+        /// The encoding must be the one used when the stored hash was made, or equal text gives a
+        /// different hash.
+        /// </summary>
+        public static string GetHash(string input, Encoding encoding) {
+            byte[] hash = encoding.GetBytes(input);
+
+            string strMd5 = GetHash(hash);
+            return strMd5;
+        }
+
+        public static string GetHash(byte[] input) {
+            using (MD5 md5Hash = MD5.Create()) {
+                byte[] md5 = md5Hash.ComputeHash(input);
+
+                // Base64 rather than hex, so the hashes these are compared against must also be
+                // Base64.
+                string strMd5 = System.Convert.ToBase64String(md5);
+                return strMd5;
+            }
+        }
+
+        public static bool IsEqual(byte[] input, string hash) {
+            string strMd5 = GetHash(input);
+
+            // Ordinal, case-sensitive comparison; this matters for Base64 text, where letter case
+            // changes the value.
+            bool isEqual = (strMd5 == hash);
+            return isEqual;
+        }
+
+        public static bool IsEqual(string input, Encoding encoding, string hash) {
+            string strMd5 = GetHash(input, encoding);
+
+            bool isEqual = (strMd5 == hash);
+            return isEqual;
+        }
+    }
+}
