@@ -68,9 +68,9 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
     public class ModelObjectViewDomainLogic {
         public static string Get_Caption(IModelObjectView view) { return CaptionFromId((ModelNode)view); }
 
-        // "FirstName" reads "First Name".
+        // "FirstName" reads "First Name", "Customer_ListView" "Customer List View".
         internal static string CaptionFromId(ModelNode node) {
-            return node.Id == null ? null : Regex.Replace(node.Id, "(?<=[a-z0-9])(?=[A-Z])", " ");
+            return node.Id == null ? null : Regex.Replace(node.Id.Replace('_', ' '), "(?<=[a-z0-9])(?=[A-Z])", " ");
         }
     }
 

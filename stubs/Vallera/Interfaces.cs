@@ -16,18 +16,18 @@ namespace Vallera.ExpressApp.PivotGrid.Win {
     public interface IModelTopObject { }
 }
 namespace Vallera.ExpressApp.PivotGrid.Win.Model {
-    public interface IModelFormatRule { }
+    public interface IModelFormatRule : IModelPivotRule { }
     public interface IModelListViewOptionsPivotGrid { }
     public interface IModelOptionsPivotGrid { }
     public interface IModelPivotArea { }
-    public interface IModelPivotFieldToolTipRule : Vallera.ExpressApp.Win.SystemModule.ToolTip.IModelToolTipController { }
+    public interface IModelPivotFieldToolTipRule : IModelPivotRule, Vallera.ExpressApp.Win.SystemModule.ToolTip.IModelToolTipController { }
     public interface IModelPivotGridGeneral { }
     public interface IModelPivotGridSelection { }
     public interface IModelPivotRule { }
     public interface IModelPivotRules { }
-    public interface IModelPivotSelectionRule { }
+    public interface IModelPivotSelectionRule : IModelPivotRule { }
     public interface IModelPivotSettingsEx : DevExpress.ExpressApp.PivotGrid.IModelPivotSettings { }
-    public interface IModelPivotSpinEditRule { }
+    public interface IModelPivotSpinEditRule : IModelPivotRule { }
 }
 namespace Vallera.ExpressApp.PivotGrid.Win.NetIncome {
     public interface IModelNetIncome { }
