@@ -5,9 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Updating;
 using DevExpress.ExpressApp.Xpo;
 using DevExpress.Persistent.Base;
@@ -20,6 +23,7 @@ namespace DevExpress.ExpressApp {
 
         public List<ModuleBase> Modules { get; } = new List<ModuleBase>();
         public string ConnectionString { get; set; }
+        public IModelApplication Model { get; private set; }
 
         public IEnumerable<Type> BusinessClasses => Modules.Select(m => m.GetType().Assembly).Distinct().SelectMany(a => a.GetTypes())
             .Where(t => typeof(XPLiteObject).IsAssignableFrom(t) && !t.IsAbstract);
@@ -30,6 +34,9 @@ namespace DevExpress.ExpressApp {
                 AddRequiredModules(module);
             foreach (ModuleBase module in Modules)
                 module.Setup(this);
+            // The application model: the root node of the model assembly beside the program, made by its factory.
+            if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ModelAssembly.dll")))
+                Model = (IModelApplication)new ModelNodeInfo(Assembly.Load("ModelAssembly")).CreateNode(typeof(IModelApplication), "Application");
             dataLayer = XpoDefault.GetDataLayer(ConnectionString, AutoCreateOption.DatabaseAndSchema);
             var objectSpace = (XPObjectSpace)CreateObjectSpace();
             List<ModuleUpdater> updaters = Modules.SelectMany(m => m.GetModuleUpdaters(objectSpace, new Version(0, 0, 0, 0))).ToList();
