@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using WeldaLio.Bo.Core;
 using System.Windows.Forms;
 
-internal sealed class CipherSerializer
+internal sealed partial class CipherSerializer
 {
     #region Static
 

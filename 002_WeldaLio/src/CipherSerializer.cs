@@ -3,7 +3,7 @@ using WeldaLio.Services;
 using WeldaLio.Services.Encryption;
 using System.Xml.Serialization;
 
-internal sealed class CipherSerializer
+internal sealed partial class CipherSerializer
 {
     /// <summary>
     /// Returns null rather than throwing when the object or the key is null.
@@ -12,7 +12,7 @@ internal sealed class CipherSerializer
     {
         if (obj == null) return null;
         if (symmetricKey == null) return null;
-        var bytes = XmlFileLoader.Serialize(serializer, obj);
+        var bytes = XmlFileLoader.SaveToBytes(serializer, obj);
         var crypter = new SymmetricCipher(symmetricKey);
         byte[] result = crypter.Encrypt(bytes);
         return result;

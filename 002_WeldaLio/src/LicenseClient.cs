@@ -115,7 +115,7 @@ internal sealed class LicenseClient {
         mediatorLocalRegistration.RenewalPublicIds = AddItemToArray(mediatorLocalRegistration.RenewalPublicIds, localRenewal.PublicId);
 
         var registryStorage = new LicenseFileWriter(projectOptions.PlatformType, projectOptions.Version);
-        SymmetricKey key = KeyCodec.GetKey(projectOptions.AesEncryptionKey);
+        SymmetricKey key = KeyCodec.AesKeyImport(projectOptions.AesEncryptionKey);
         registryStorage.SaveLicense(key, mediatorLocalRegistration);
 
         return ClientRenewalResponseCode.Ok;

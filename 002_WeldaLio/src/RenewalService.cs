@@ -29,14 +29,14 @@ internal sealed class RenewalService
     }
 
     /// <summary>
-    /// Online schemes (Reserve, SemiOnline) go through the server; every other scheme takes the
+    /// Online schemes (Online, SemiOnline) go through the server; every other scheme takes the
     /// offline path, which throws unless the scheme is Offline.
     /// </summary>
     public LocalRenewal GetRenewal(string renewalCode, string licenseCode)
     {
         var scheme = _projectOptions.ProtectionScheme;
 
-        bool isOnline = scheme == ProtectionScheme.Reserve || scheme == ProtectionScheme.SemiOnline;
+        bool isOnline = scheme == ProtectionScheme.Online || scheme == ProtectionScheme.SemiOnline;
 
         return isOnline
             ? RenewalOnline(renewalCode, licenseCode)
@@ -51,7 +51,7 @@ internal sealed class RenewalService
         if (string.IsNullOrEmpty(renewalCode)) return null;
         // Only reachable when called directly, because GetRenewal already routes by scheme; kept
         // so the private method enforces its own precondition.
-        if (_projectOptions.ProtectionScheme != ProtectionScheme.Reserve && _projectOptions.ProtectionScheme != ProtectionScheme.SemiOnline)
+        if (_projectOptions.ProtectionScheme != ProtectionScheme.Online && _projectOptions.ProtectionScheme != ProtectionScheme.SemiOnline)
         {
             throw new ApplicationException(StrValues.ErrorMethodNotAvailableForWithoutWithoutTheSaleOfServers);
         }

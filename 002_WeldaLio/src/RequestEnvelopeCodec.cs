@@ -142,7 +142,7 @@ internal sealed class RequestEnvelopeCodec {
         NativeCertificateInfo messageContainer = new NativeCertificateInfo {
             Flags = (Int32)ConvertToRequestType(requestType),
             Version = 1,
-            ProjectId = requestId.ToString(),
+            ProjectId = requestId.ToString("N"),
             ProjectPath = Convert.ToBase64String(requestBytes),
             Details = Convert.ToBase64String(requestMd5Bytes),
             Checksum = Md5Service.GetHash(requestMd5Bytes)

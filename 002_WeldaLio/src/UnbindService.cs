@@ -38,7 +38,7 @@ internal sealed class UnbindService
     {
         var scheme = _projectOptions.ProtectionScheme;
 
-        bool isOnline = scheme == ProtectionScheme.Reserve || scheme == ProtectionScheme.SemiOnline;
+        bool isOnline = scheme == ProtectionScheme.Online || scheme == ProtectionScheme.SemiOnline;
 
         return isOnline
             ? UnbindFromHardwareOnline(licenseCode, platformBindings)
@@ -48,7 +48,7 @@ internal sealed class UnbindService
     private LocalUnbindManyHardware UnbindFromHardwareOnline(string licenseCode, PlatformBindings[] platformBindings)
     {
         if (string.IsNullOrEmpty(licenseCode)) return null;
-        if (_projectOptions.ProtectionScheme != ProtectionScheme.Reserve && _projectOptions.ProtectionScheme != ProtectionScheme.SemiOnline)
+        if (_projectOptions.ProtectionScheme != ProtectionScheme.Online && _projectOptions.ProtectionScheme != ProtectionScheme.SemiOnline)
         {
             throw new ApplicationException(StrValues.ErrorMethodNotAvailableForWithoutWithoutTheSaleOfServers);
         }

@@ -58,6 +58,22 @@ internal sealed class XmlFileLoader
         return result != null;
     }
 
+    public static object LoadBytes(byte[] content, XmlSerializer serializer)
+    {
+        object result;
+        TryLoadBytes(content, serializer, out result);
+        return result;
+    }
+
+    public static byte[] SaveToBytes(XmlSerializer serializer, object obj)
+    {
+        using (MemoryStream stream = new MemoryStream())
+        {
+            serializer.Serialize(stream, obj);
+            return stream.ToArray();
+        }
+    }
+
     #endregion
 
     #endregion

@@ -1,18 +1,18 @@
 internal static class ByteSearchUtils
 {
-    private static int SumGaps(System.Collections.Generic.IEnumerable<ValueHolder> items)
+    private static int SumGaps(System.Collections.Generic.IEnumerable<DorviNor.Bo.ByteWithGap> items)
     {
         int total = 0;
-        foreach (ValueHolder item in items)
-            total += item.GetIntValue();
+        foreach (DorviNor.Bo.ByteWithGap item in items)
+            total += item.GapSize;
         return total;
     }
 
-    private static ValueHolder[] CreateItems(byte[] bytes, int gap)
+    private static DorviNor.Bo.ByteWithGap[] CreateItems(byte[] bytes, int gap)
     {
-        var items = new ValueHolder[bytes.Length];
+        var items = new DorviNor.Bo.ByteWithGap[bytes.Length];
         for (int i = 0; i < bytes.Length; i++)
-            items[i] = new ValueHolder(bytes[i], gap);
+            items[i] = new DorviNor.Bo.ByteWithGap(bytes[i], gap);
         return items;
     }
 
@@ -36,7 +36,7 @@ internal static class ByteSearchUtils
         return ByteSearchUtils.FindPatternItems(data, ByteSearchUtils.CreateItems(pattern, gap));
     }
 
-    public static int FindPatternItems(byte[] data, ValueHolder[] items)
+    public static int FindPatternItems(byte[] data, DorviNor.Bo.ByteWithGap[] items)
     {
         int requiredLength = items.Length + ByteSearchUtils.SumGaps(items);
         if (data.Length < requiredLength)
@@ -45,7 +45,7 @@ internal static class ByteSearchUtils
         int position = 0;
         while (true)
         {
-            position = ByteSearchUtils.IndexOfByte(position, data, items[0].GetByteValue());
+            position = ByteSearchUtils.IndexOfByte(position, data, items[0].Element);
             if (position < 0)
                 return -1;
 
@@ -54,12 +54,12 @@ internal static class ByteSearchUtils
             {
                 int gaps = 0;
                 for (int previous = 0; previous < itemIndex; previous++)
-                    gaps += items[previous].GetIntValue();
+                    gaps += items[previous].GapSize;
 
                 int dataIndex = position + itemIndex + gaps;
                 if (dataIndex >= data.Length)
                     return -1;
-                if (data[dataIndex] != items[itemIndex].GetByteValue())
+                if (data[dataIndex] != items[itemIndex].Element)
                 {
                     matched = false;
                     break;
@@ -114,11 +114,11 @@ internal static class ByteSearchUtils
         }
     }
 
-    public static ValueHolder[] ToMaskedItems(byte[] data)
+    public static DorviNor.Bo.ByteWithGap[] ToMaskedItems(byte[] data)
     {
-        var items = new ValueHolder[data.Length];
+        var items = new DorviNor.Bo.ByteWithGap[data.Length];
         for (int i = 0; i < data.Length; i++)
-            items[i] = new ValueHolder(data[i], i < 8 ? 7 : 8);
+            items[i] = new DorviNor.Bo.ByteWithGap(data[i], i < 8 ? 7 : 8);
         return items;
     }
 
@@ -146,14 +146,14 @@ internal sealed partial class ProductUpdatesManager
     public WeldaLio.Bo.Core.Local.LocalProductUpdates CheckForUpdates()
     {
         var cache = new UpdatesCache(this.options.PlatformType, this.options.Version);
-        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.pd(this.options.AesEncryptionKey);
+        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.AesKeyImport(this.options.AesEncryptionKey);
 
         WeldaLio.Bo.Core.Local.LocalProductUpdates cached;
-        if (cache.th(storageKey, out cached) && System.DateTime.UtcNow.Date < cached.NextAllowedCheckUtc)
+        if (cache.TryLoadUpdates(storageKey, out cached) && System.DateTime.UtcNow.Date < cached.NextAllowedCheckUtc)
         {
             WeldaLio.Bo.Core.Local.LocalProductUpdates result = this.CopyUpdates(cached);
             result.ClientResponseCode = WeldaLio.Constants.ClientCheckUpdatesResponseCode.OkButCache;
-            result.Message = string.Format(MessageCatalog.ii(337800836), WeldaLio.Services.DateFormat.GetDateString(cached.NextAllowedCheckUtc));
+            result.Message = string.Format(MessageCatalog.GetString(337800836), WeldaLio.Services.DateFormat.GetDateString(cached.NextAllowedCheckUtc));
             return result;
         }
 
@@ -172,7 +172,7 @@ internal sealed partial class ProductUpdatesManager
         var response = (WeldaLio.Bo.Core.Response.CheckUpdatesResponse)responseObject;
         WeldaLio.Bo.Core.Local.LocalProductUpdates updates = this.FromResponse(response);
         if (response.ResponseCode == WeldaLio.Bo.Core.CheckUpdatesResponseCode.Ok || response.ResponseCode == WeldaLio.Bo.Core.CheckUpdatesResponseCode.NotAvailableInSubscription)
-            cache.th(storageKey, updates);
+            cache.SaveUpdates(storageKey, updates);
         return this.CopyUpdates(updates);
     }
 
@@ -192,7 +192,7 @@ internal sealed partial class ProductUpdatesManager
     {
         return new WeldaLio.Bo.Core.Local.LocalProductUpdates()
         {
-            ClientResponseCode = ResponseCodeMapper.pe(response.ResponseCode),
+            ClientResponseCode = ResponseCodeMapper.ParseResponseCode(response.ResponseCode),
             Message = response.Message,
             ProductUpdateInfos = response.ProductUpdates,
             NextAllowedCheckUtc = response.NextAllowedCheckUtc
@@ -208,7 +208,7 @@ internal sealed partial class ProductUpdatesManager
 
         state.CheckTimeUtc = System.DateTime.UtcNow;
         var list = new System.Collections.Generic.List<WeldaLio.Bo.Core.ProductUpdateInfo>(updates);
-        var isRemovable = new System.Predicate<WeldaLio.Bo.Core.ProductUpdateInfo>(state.qn);
+        var isRemovable = new System.Predicate<WeldaLio.Bo.Core.ProductUpdateInfo>(state.IsNotApplicable);
         int index;
         while ((index = list.FindIndex(isRemovable)) >= 0)
             list.RemoveAt(index);
@@ -261,7 +261,7 @@ internal sealed class ActivationManager
     private WeldaLio.Bo.Core.Local.LocalActivation ActivateOffline()
     {
         if (this.options.ProtectionScheme != WeldaLio.Bo.ProtectionScheme.Offline)
-            throw new System.ApplicationException(MessageCatalog.ii(337801068));
+            throw new System.ApplicationException(MessageCatalog.GetString(337801068));
 
         var bindingsFactory = new PlatformBindingsFactory();
         WeldaLio.Bo.Core.PlatformBindings bindings = bindingsFactory.GetPlatformBindings(this.options.PlatformType);
@@ -269,8 +269,8 @@ internal sealed class ActivationManager
         if (activation.ClientResponseCode == WeldaLio.Constants.ClientActivationResponseCode.Ok || activation.ClientResponseCode == WeldaLio.Constants.ClientActivationResponseCode.TrialIsExpired)
         {
             var store = new ActivationStore(this.options.PlatformType, this.options.Version);
-            WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.pd(this.options.AesEncryptionKey);
-            if (!store.sz(storageKey, activation))
+            WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.AesKeyImport(this.options.AesEncryptionKey);
+            if (!store.SaveActivation(storageKey, activation))
                 return null;
         }
         return activation;
@@ -279,7 +279,7 @@ internal sealed class ActivationManager
     private WeldaLio.Bo.Core.Local.LocalActivation ActivateOnline()
     {
         if (this.options.ProtectionScheme != WeldaLio.Bo.ProtectionScheme.Online && this.options.ProtectionScheme != WeldaLio.Bo.ProtectionScheme.SemiOnline)
-            throw new System.ApplicationException(MessageCatalog.ii(337801068));
+            throw new System.ApplicationException(MessageCatalog.GetString(337801068));
 
         var bindingsFactory = new PlatformBindingsFactory();
         var request = new WeldaLio.Bo.Core.Request.ActivationRequest()
@@ -290,7 +290,7 @@ internal sealed class ActivationManager
 
         WeldaLio.Bo.Core.RsaPublicKey serverKey;
         WeldaLio.Services.Encryption.RsaService.ImportKey(this.options.RsaPublicKeyBlob, out serverKey);
-        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.pd(this.options.AesEncryptionKey);
+        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.AesKeyImport(this.options.AesEncryptionKey);
         var client = new ActivationClient(this.options.PlatformType);
         object responseObject;
         if (!client.SendRequest(WeldaLio.Bo.RequestType.Activation, request, storageKey, serverKey, this.options.Version, out responseObject))
@@ -301,7 +301,7 @@ internal sealed class ActivationManager
         if (activation.ClientResponseCode == WeldaLio.Constants.ClientActivationResponseCode.Ok || activation.ClientResponseCode == WeldaLio.Constants.ClientActivationResponseCode.TrialIsExpired)
         {
             var store = new ActivationStore(this.options.PlatformType, this.options.Version);
-            if (!store.sz(storageKey, activation))
+            if (!store.SaveActivation(storageKey, activation))
                 return null;
         }
         return activation;
@@ -326,14 +326,14 @@ internal sealed class ActivationManager
 
         WeldaLio.Bo.Core.RsaPublicKey serverKey;
         WeldaLio.Services.Encryption.RsaService.ImportKey(this.options.RsaPublicKeyBlob, out serverKey);
-        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.pd(this.options.AesEncryptionKey);
-        var session = new ActivationSession(this.options.PlatformType, this.options.Version, ClientInfoProvider.mi());
-        session.tp(storageKey, new WeldaLio.Bo.Core.Local.LocalRsaKey(clientKey, bindings));
+        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.AesKeyImport(this.options.AesEncryptionKey);
+        var session = new ActivationSession(this.options.PlatformType, this.options.Version, ClientInfoProvider.CreateForCompress());
+        session.SetData(storageKey, new WeldaLio.Bo.Core.Local.LocalRsaKey(clientKey, bindings));
 
         var cipher = new SymmetricCipher();
-        WeldaLio.Bo.Core.SymmetricKey sessionKey = cipher.rh();
+        WeldaLio.Bo.Core.SymmetricKey sessionKey = cipher.GetKey();
         byte[] body = MessageSerializer.SerializeRequest(WeldaLio.Bo.RequestType.Activation, request, sessionKey);
-        byte[] encryptedKey = RsaEnvelope.rr(sessionKey, serverKey);
+        byte[] encryptedKey = RsaEnvelope.CreateCryptoByte(sessionKey, serverKey);
         return RequestEnvelopeCodec.EncodeRequestWithId(WeldaLio.Bo.RequestType.Activation, encryptedKey, body, this.options.Version);
     }
 
@@ -348,17 +348,17 @@ internal sealed class ActivationManager
 
         var bindingsFactory = new PlatformBindingsFactory();
         WeldaLio.Bo.Core.PlatformBindings bindings = bindingsFactory.GetPlatformBindings(this.options.PlatformType);
-        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.pd(this.options.AesEncryptionKey);
-        var session = new ActivationSession(this.options.PlatformType, this.options.Version, ClientInfoProvider.mi());
-        if (!session.sx())
+        WeldaLio.Bo.Core.SymmetricKey storageKey = KeyCodec.AesKeyImport(this.options.AesEncryptionKey);
+        var session = new ActivationSession(this.options.PlatformType, this.options.Version, ClientInfoProvider.CreateForCompress());
+        if (!session.Open())
             return null;
 
         WeldaLio.Bo.Core.Local.LocalRsaKey rsaKey;
-        if (!session.tp(storageKey, bindings, out rsaKey))
+        if (!session.GetRsaPrivateKey(storageKey, bindings, out rsaKey))
             return null;
 
         object keyObject;
-        if (!RsaEnvelope.rr(encryptedKey, rsaKey.RsaKey, out keyObject))
+        if (!RsaEnvelope.TryReadCryptoByte(encryptedKey, rsaKey.RsaKey, out keyObject))
             return null;
 
         var sessionKey = (WeldaLio.Bo.Core.SymmetricKey)keyObject;
@@ -369,10 +369,10 @@ internal sealed class ActivationManager
         var response = (WeldaLio.Bo.Core.Response.ActivationResponse)responseObject;
         WeldaLio.Bo.Core.Local.LocalActivation activation = this.ToLocalActivation(response, bindings);
         var store = new ActivationStore(this.options.PlatformType, this.options.Version);
-        if (!store.sz(storageKey, activation))
+        if (!store.SaveActivation(storageKey, activation))
             return null;
 
-        session.aju();
+        session.CloseFromRsaPrivateKey();
         return activation;
     }
 
@@ -385,7 +385,7 @@ internal sealed class ActivationManager
 
         return new WeldaLio.Bo.Core.Local.LocalActivation()
         {
-            ClientResponseCode = ResponseCodeMapper.pe(response.ResponseCode),
+            ClientResponseCode = ResponseCodeMapper.ParseResponseCode(response.ResponseCode),
             Message = response.Message,
             AllowedStartDate = startDate,
             AllowedEndDate = endDate,
@@ -437,9 +437,9 @@ internal sealed class ActivationClient
         request.ClientRsaPublicKey = clientKey.ToPublicKey();
 
         var cipher = new SymmetricCipher();
-        WeldaLio.Bo.Core.SymmetricKey sessionKey = cipher.rh();
+        WeldaLio.Bo.Core.SymmetricKey sessionKey = cipher.GetKey();
         byte[] body = MessageSerializer.SerializeRequest(requestType, request, sessionKey);
-        byte[] encryptedKey = RsaEnvelope.rr(sessionKey, serverKey);
+        byte[] encryptedKey = RsaEnvelope.CreateCryptoByte(sessionKey, serverKey);
         byte[] message = RequestEnvelopeCodec.EncodeRequestWithId(requestType, encryptedKey, body, version);
 
         byte[] reply;
@@ -451,7 +451,7 @@ internal sealed class ActivationClient
             return false;
 
         object keyObject;
-        if (!RsaEnvelope.rr(replyKey, clientKey, out keyObject))
+        if (!RsaEnvelope.TryReadCryptoByte(replyKey, clientKey, out keyObject))
             return false;
 
         var replySessionKey = (WeldaLio.Bo.Core.SymmetricKey)keyObject;
@@ -463,15 +463,15 @@ internal sealed class ActivationClient
         reply = null;
         var connections = new ConnectionsClient(this.platformType, version);
         WeldaLio.Bo.Core.Local.LocalRemoteConnections remoteConnections;
-        if (!connections.tn(storageKey, out remoteConnections))
+        if (!connections.TryGetConnections(storageKey, out remoteConnections))
             return false;
 
         string[] links = remoteConnections.ConnectionLinks;
         if (!this.Post(links[0], requestType, message, out reply))
         {
             var saver = new ConnectionSaver(this.platformType);
-            saver.qk(links, serverKey, storageKey, version);
-            if (!connections.tn(storageKey, out remoteConnections))
+            saver.RefreshConnections(links, serverKey, storageKey, version);
+            if (!connections.TryGetConnections(storageKey, out remoteConnections))
                 return false;
 
             links = remoteConnections.ConnectionLinks;
@@ -488,13 +488,13 @@ internal sealed class ActivationClient
     {
         reply = null;
         var transport = new WebTransport();
-        transport.rx(url);
+        transport.Open(url);
         var parameters = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
         parameters.Add(new System.Collections.Generic.KeyValuePair<string, string>(requestType.ToString(), System.Convert.ToBase64String(message)));
-        if (!transport.rx(parameters, MessageCatalog.ii(337800925)))
+        if (!transport.PostForm(parameters, MessageCatalog.GetString(337800925)))
             return false;
 
         System.Text.Encoding encoding;
-        return transport.rx(65536, out reply, out encoding);
+        return transport.TryReadResponse(65536, out reply, out encoding);
     }
 }

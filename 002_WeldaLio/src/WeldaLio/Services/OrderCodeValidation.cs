@@ -143,7 +143,7 @@ namespace WeldaLio.Services
         {
             foreach (string wrongEndingCharacter in _wrongEndingCharacters)
             {
-                if (source.IndexOf(wrongEndingCharacter, StringComparison.InvariantCulture) == 0)
+                if (source.EndsWith(wrongEndingCharacter, StringComparison.InvariantCulture))
                 {
                     return true;
                 }
@@ -161,7 +161,7 @@ namespace WeldaLio.Services
         {
             foreach (string wrongAnywhereCharacter in _wrongAnywhereCharacters)
             {
-                if (source.IndexOf(wrongAnywhereCharacter, StringComparison.InvariantCulture) == 0)
+                if (source.IndexOf(wrongAnywhereCharacter, StringComparison.InvariantCulture) >= 0)
                 {
                     return true;
                 }

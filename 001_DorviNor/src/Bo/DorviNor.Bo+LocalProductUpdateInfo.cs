@@ -1,0 +1,9 @@
+namespace DorviNor.Bo
+{
+    /// <summary>
+    /// One product update as handed on to the program (XML-serializable)
+    /// </summary>
+    public class LocalProductUpdateInfo
+    {
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using WeldaLio.Bo.Core;
+
+namespace WeldaLio.Bo.PluginsXml
+{
+    /// <summary>
+    /// Protection settings of one project
+    /// </summary>
+    public class ProjectOptionsManualProtection
+    {
+        public Guid ProjectId { get; set; }
+        public Guid Version { get; set; }
+        public PlatformType PlatformType { get; set; }
+        public ProtectionScheme ProtectionScheme { get; set; }
+        /// <summary>
+        /// Key of the locally stored data: the AES key followed by its 16-byte vector
+        /// </summary>
+        public byte[] AesEncryptionKey { get; set; }
+        /// <summary>
+        /// Key of the offline licence and renewal codes, in the same form
+        /// </summary>
+        public byte[] OfflineEncryptionKey { get; set; }
+        /// <summary>
+        /// The licence server's public key as a CSP blob
+        /// </summary>
+        public byte[] RsaPublicKeyBlob { get; set; }
+        public ProductUpdateInfo PublicProductVersion { get; set; }
+        public TrialPeriod TrialPeriod { get; set; }
+    }
+
+    public class TrialPeriod
+    {
+        public int TrialMinutes { get; set; }
+        public bool LimitOfLaunches { get; set; }
+        public int LaunchesQuantity { get; set; }
+    }
+}
