@@ -50,8 +50,8 @@ namespace DevExpress.ExpressApp.Model.Core {
                 return Cast<T>(value);
             var calculator = GetType().GetMethod("GetStatic" + name + "Calculator", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, new[] { typeof(ModelNode) }, null)
                 ?? (nodeInfo != null ? nodeInfo.FindDomainLogicCalculator(GetType(), name) : null);
-            if (calculator != null)
-                return Cast<T>(calculator.Invoke(null, new object[] { this }));
+            if (calculator != null) // called as a delegate, so its exceptions reach the caller as thrown
+                return Cast<T>(((Func<ModelNode, object>)Delegate.CreateDelegate(typeof(Func<ModelNode, object>), calculator))(this));
             var property = GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).FirstOrDefault(p => p.Name == name);
             var defaultValue = property == null ? null : (DefaultValueAttribute)Attribute.GetCustomAttribute(property, typeof(DefaultValueAttribute));
             return defaultValue != null ? Cast<T>(defaultValue.Value) : default(T);
