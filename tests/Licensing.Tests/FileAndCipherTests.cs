@@ -1,0 +1,40 @@
+using System.IO;
+using System.Xml.Serialization;
+using DorviNor.Services;
+using WeldaLio.Bo.Core;
+using Xunit;
+
+namespace Licensing.Tests
+{
+    public class FileAndCipherTests
+    {
+        [Fact]
+        public void FilesAndEncryptedObjectsRoundTrip()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                Assert.True(FileSystemService.Save(path, new byte[] { 1, 2, 3 }));
+                Assert.True(FileSystemService.Save(path, new byte[] { 4, 5 }));
+                byte[] loaded;
+                Assert.True(FileSystemService.Load(path, out loaded));
+                Assert.Equal(new byte[] { 4, 5 }, loaded);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+            byte[] none;
+            Assert.False(FileSystemService.Load(path, out none));
+
+            var serializer = new XmlSerializer(typeof(LicenseInfo));
+            SymmetricKey key = new SymmetricCipher().GetKey();
+            byte[] encrypted = CipherSerializer.SerializeEncrypted(serializer, new LicenseInfo { LicenseCode = "ABC-123" }, key);
+            Assert.DoesNotContain("ABC-123", System.Text.Encoding.UTF8.GetString(encrypted));
+            object value;
+            Assert.True(CipherSerializer.TryLoadEncrypted(serializer, encrypted, key, out value));
+            Assert.Equal("ABC-123", ((LicenseInfo)value).LicenseCode);
+            Assert.Null(CipherSerializer.SerializeEncrypted(serializer, new LicenseInfo(), null));
+        }
+    }
+}
