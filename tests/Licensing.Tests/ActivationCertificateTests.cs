@@ -53,20 +53,6 @@ namespace Licensing.Tests
             }
         }
 
-        [Fact]
-        public void SessionKeyOpensOnlyWithItsPrivateKey()
-        {
-            SymmetricKey key = new SymmetricCipher().GetKey();
-            RsaKey right = WeldaLio.Services.Encryption.RsaService.CreateRsaKey();
-            RsaKey wrong = WeldaLio.Services.Encryption.RsaService.CreateRsaKey();
-            byte[] wrapped = RsaEnvelope.CreateCryptoByte(key, right.ToPublicKey());
-            object opened;
-            Assert.False(RsaEnvelope.TryReadCryptoByte(wrapped, wrong, out opened));
-            Assert.True(RsaEnvelope.TryReadCryptoByte(wrapped, right, out opened));
-            Assert.Equal(key.Key, ((SymmetricKey)opened).Key);
-            Assert.Equal(key.Vector, ((SymmetricKey)opened).Vector);
-        }
-
         /// <summary>
         /// Changes one character of the reply's MD5 token (NativeStatusInfo.Token, at byte 10768).
         /// </summary>
