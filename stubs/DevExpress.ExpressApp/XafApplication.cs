@@ -137,7 +137,7 @@ namespace DevExpress.ExpressApp.Win {
     class ObjectReferenceConverter : TypeConverter {
         public static string Caption(object value) {
             PropertyInfo property = value?.GetType().GetProperty(value.GetType().GetCustomAttribute<DefaultPropertyAttribute>()?.Name ?? "");
-            return Convert.ToString(property?.GetValue(value) ?? value, CultureInfo.CurrentCulture);
+            return Convert.ToString(property != null ? property.GetValue(value) : value, CultureInfo.CurrentCulture);
         }
 
         public override bool GetStandardValuesSupported(ITypeDescriptorContext context) => true;
