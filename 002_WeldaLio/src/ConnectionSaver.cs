@@ -2,6 +2,7 @@ using System;
 using WeldaLio.Bo;
 using WeldaLio.Bo.Core;
 using WeldaLio.Bo.Core.Local;
+using WeldaLio.Bo.PluginsXml;
 
 /// <summary>
 /// Writes the list of licence server addresses that ConnectionsClient reads, for one version
@@ -22,5 +23,14 @@ internal sealed class ConnectionSaver
     {
         var connections = new LocalRemoteConnections { ConnectionLinks = links };
         return LocalStorage.Save(ConnectionsClient.GetFilePath(_platformType, version), ConnectionsClient.Serializer, connections, storageKey);
+    }
+
+    /// <summary>
+    /// Seeds the stored list from the settings' server links; settings that name none leave it as it is.
+    /// </summary>
+    public static bool SeedConnections(ProjectOptionsManualProtection options)
+    {
+        if (options.ServerLinks == null || options.ServerLinks.Length == 0) return false;
+        return new ConnectionSaver(options.PlatformType).RefreshConnections(options.ServerLinks, null, KeyCodec.AesKeyImport(options.AesEncryptionKey), options.Version);
     }
 }

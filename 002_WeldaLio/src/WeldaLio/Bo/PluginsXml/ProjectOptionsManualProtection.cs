@@ -24,6 +24,10 @@ namespace WeldaLio.Bo.PluginsXml
         /// The licence server's public key as a CSP blob
         /// </summary>
         public byte[] RsaPublicKeyBlob { get; set; }
+        /// <summary>
+        /// The licence server's addresses, tried in turn; they seed the stored connection list
+        /// </summary>
+        public string[] ServerLinks { get; set; }
         public ProductUpdateInfo PublicProductVersion { get; set; }
         public TrialPeriod TrialPeriod { get; set; }
     }
