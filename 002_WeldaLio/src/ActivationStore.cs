@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Xml.Serialization;
 using WeldaLio.Bo;
 using WeldaLio.Bo.Core;
@@ -29,5 +30,10 @@ internal sealed class ActivationStore
         bool loaded = LocalStorage.TryLoad(_filePath, Serializer, storageKey, out value);
         activation = value as LocalActivation;
         return loaded;
+    }
+
+    public void DeleteActivation()
+    {
+        File.Delete(_filePath);
     }
 }

@@ -127,7 +127,7 @@ internal sealed class LicenseClient {
     /// <param name="array"></param>
     /// <param name="item"></param>
     /// <returns></returns>
-    private static Guid[] AddItemToArray(Guid[] array, Guid item) {
+    internal static Guid[] AddItemToArray(Guid[] array, Guid item) {
         if (array == null) {
             array = new Guid[0];
         }
@@ -151,7 +151,7 @@ internal sealed class LicenseClient {
     /// <param name="type"></param>
     /// <param name="licenseKey"></param>
     /// <returns></returns>
-    private static Boolean VerifyCodeBasic(ProtectionScheme type, String licenseKey) {
+    internal static Boolean VerifyCodeBasic(ProtectionScheme type, String licenseKey) {
         Boolean retVal;
 
         if (type == ProtectionScheme.Online || type == ProtectionScheme.SemiOnline) { // online and semi online
@@ -163,7 +163,7 @@ internal sealed class LicenseClient {
         return retVal;
     }
 
-    private static Boolean VerifyRenewalCodeBasic(ProtectionScheme type, String licenseKey) {
+    internal static Boolean VerifyRenewalCodeBasic(ProtectionScheme type, String licenseKey) {
         Boolean retVal;
 
         if (type == ProtectionScheme.Online || type == ProtectionScheme.SemiOnline) { // online and semi online

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Xml.Serialization;
 using WeldaLio.Bo;
 using WeldaLio.Bo.Core;
@@ -33,5 +34,10 @@ internal sealed class LicenseFileWriter
         bool loaded = LocalStorage.TryLoad(_filePath, Serializer, storageKey, out value);
         registration = loaded ? (LocalRegistration)value : new LocalRegistration();
         return loaded;
+    }
+
+    public void DeleteLicense()
+    {
+        File.Delete(_filePath);
     }
 }

@@ -1,4 +1,8 @@
 using System;
+using System.Globalization;
+using System.Text;
+using Microsoft.Win32;
+using WeldaLio.Constants;
 
 internal static partial class RegistryCounterReader
 {
@@ -8,5 +12,21 @@ internal static partial class RegistryCounterReader
     private static string GetDaysLeftBasedPath(Guid software)
     {
         return software.ToString("N") + "DaysLeft";
+    }
+
+    /// <summary>
+    /// The trial days left as kept at the last launch: one while none is kept, none when the
+    /// value cannot be read.
+    /// </summary>
+    public static int GetDaysLeft(Guid software)
+    {
+        int daysLeft;
+        return GetTrialPeriodStart(software, out daysLeft) ? daysLeft : 0;
+    }
+
+    public static bool SaveDaysLeft(Guid software, int daysLeft)
+    {
+        string value = Convert.ToBase64String(Encoding.Default.GetBytes(daysLeft.ToString(CultureInfo.InvariantCulture)));
+        return RegistryHelper.WriteValue(Registry.CurrentUser, KeyConstants.SoftwareRegistryPath, GetDaysLeftBasedPath(software), value);
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using WeldaLio.Bo.PluginsXml;
 
@@ -15,8 +16,14 @@ internal sealed class MessageReporter
         _authCloseBehavior = authCloseBehavior;
     }
 
+    /// <summary>
+    /// Where the messages go: a message box, unless something else takes them (the tests read
+    /// them there, where a box would wait for a click)
+    /// </summary>
+    internal static Action<string> Output = message => MessageBox.Show(message);
+
     public void DisplayMessage(string message)
     {
-        MessageBox.Show(message);
+        Output(message);
     }
 }

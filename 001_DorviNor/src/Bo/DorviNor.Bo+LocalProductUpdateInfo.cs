@@ -5,5 +5,7 @@ namespace DorviNor.Bo
     /// </summary>
     public class LocalProductUpdateInfo
     {
+        public string VersionInternal { get; set; }
+        public System.DateTime ReleaseDateUtc { get; set; }
     }
 }

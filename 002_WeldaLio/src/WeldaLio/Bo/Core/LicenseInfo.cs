@@ -31,6 +31,11 @@ namespace WeldaLio.Bo.Core
         public DateTime? SupportExpiresOnDate { get; set; }
         public bool UseLicenseValidation { get; set; }
         public bool WorkIfValidationBlocked { get; set; }
+        public DateTime CurrentRegistrationDate { get; set; }
+        public DateTime CurrentActivationDate { get; set; }
+        public DateTime OrderDate { get; set; }
+        public string CustomerName { get; set; }
+        public string CustomerEMail { get; set; }
     }
 
     /// <summary>

@@ -30,6 +30,23 @@ namespace WeldaLio.Bo.PluginsXml
         public string[] ServerLinks { get; set; }
         public ProductUpdateInfo PublicProductVersion { get; set; }
         public TrialPeriod TrialPeriod { get; set; }
+        public string ProductName { get; set; }
+        public DateTime ProtectionDate { get; set; }
+        public string SupportExpirationProductVersion { get; set; }
+        public string BuyNowLink { get; set; }
+        public string RenewalPurchaseLink { get; set; }
+        public bool BlockWhenChecksumChanged { get; set; }
+        public ShowActivationPopupType ShowActivationPopup { get; set; }
+        public ShowRegistrationPopupType ShowRegistrationPopup { get; set; }
+        /// <summary>
+        /// The X of ShowOnEachDayX and ShowOnEachLaunchX
+        /// </summary>
+        public int ShowRegistrationPopupEvery { get; set; }
+        public PopupCloseBehavior PopupCloseBehavior { get; set; }
+        /// <summary>
+        /// Icon file of the licence windows; none when empty
+        /// </summary>
+        public string PopupWindowIcon { get; set; }
     }
 
     public class TrialPeriod

@@ -33,6 +33,7 @@ namespace WeldaLio.Bo.Core.Request
 
     public class UnbindHardwareRequest : RequestBase
     {
+        public PlatformBindings PlatformBindings { get; set; }
     }
 
     public class CheckUpdatesRequest : RequestBase

@@ -31,6 +31,8 @@ namespace WeldaLio.Bo.Core.Response
 
     public class UnbindHardwareResponse
     {
+        public UnbindHardwareResponseCode ResponseCode { get; set; }
+        public string Message { get; set; }
     }
 
     public class RemoteServicesResponse
