@@ -47,11 +47,10 @@ namespace WeldaLio {
 
         /// <summary>
         /// Reads the options and the stored state, counts the launch, then shows the windows the
-        /// popup settings ask for.
+        /// popup settings ask for. Each Load or InitAsync counts as a launch.
         /// </summary>
         public void InitSync() {
-            using (new ThreadStopper(_initThread)) {
-            }
+            WaitForInitThread();
             Init();
             ShowPopups();
         }
@@ -60,11 +59,20 @@ namespace WeldaLio {
         /// The same reading and counting on a background thread; no window is shown.
         /// </summary>
         public void InitAsync() {
-            using (new ThreadStopper(_initThread)) {
-            }
+            WaitForInitThread();
             _initialized = false;
             _initThread.Thread = new Thread(Init) { IsBackground = true };
             _initThread.Thread.Start();
+        }
+
+        /// <summary>
+        /// An InitAsync still reading is let finish, not stopped: stopped inside XmlFileLoader,
+        /// it would report the abort in a message box.
+        /// </summary>
+        private void WaitForInitThread() {
+            if (_initThread.Thread != null) {
+                _initThread.Thread.Join();
+            }
         }
 
         public bool IsInitialized() {
