@@ -32,6 +32,11 @@ namespace LicenseServer
 
         public string Link { get; private set; }
 
+        /// <summary>
+        /// The type of the last request refused
+        /// </summary>
+        public RequestType LastRefused { get; private set; }
+
         public byte[] PublicKeyBlob
         {
             get { return RsaService.ExportKey(_key.ToPublicKey()); }
@@ -111,6 +116,7 @@ namespace LicenseServer
                 object refusal = CreateRefusal(type, request);
                 if (refusal == null) return null;
                 Console.WriteLine(type + " for " + version + ": refused");
+                LastRefused = type;
 
                 SymmetricKey replyKey = new SymmetricCipher().GetKey();
                 byte[] replyBody = MessageSerializer.SerializeResponse(type, refusal, replyKey);
@@ -138,6 +144,8 @@ namespace LicenseServer
                     return new CheckUpdatesResponse { ResponseCode = CheckUpdatesResponseCode.NotAvailableInSubscription };
                 case RequestType.SubscribeForNews:
                     return new SubscribeForNewsResponse { ResponseCode = SubscribeForNewsResponseCode.WrongRequest };
+                case RequestType.UnbindHardware:
+                    return new UnbindHardwareResponse { ResponseCode = UnbindHardwareResponseCode.HardwareNotFound };
                 case RequestType.UnbindManyHardware:
                     PlatformBindings[] bindings = ((UnbindManyHardwareRequest)request).PlatformsBindings;
                     var results = new UnbindHardwareResult[bindings == null || bindings.Length == 0 ? 1 : bindings.Length];

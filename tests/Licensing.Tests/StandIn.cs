@@ -2,19 +2,16 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using LicenseServer;
-using WeldaLio.Bo;
 using WeldaLio.Bo.PluginsXml;
 
 namespace Licensing.Tests
 {
     /// <summary>
-    /// An Online-scheme project whose settings name the licence server stand-in, started on a free
-    /// loopback port with its own key; Stop leaves the settings pointing at a closed port.
+    /// The licence server stand-in with its own key, started on a free loopback port.
     /// </summary>
     internal sealed class StandIn : IDisposable
     {
-        public readonly TestProject Project = new TestProject(ProtectionScheme.Online);
-        private readonly RefusingServer _server = new RefusingServer(RefusingServer.LoadKey(RefusingServer.DefaultKeyFile));
+        public readonly RefusingServer Server = new RefusingServer(RefusingServer.LoadKey(RefusingServer.DefaultKeyFile));
 
         public StandIn()
         {
@@ -22,27 +19,21 @@ namespace Licensing.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-
-            _server.Start(port);
-            Options.RsaPublicKeyBlob = _server.PublicKeyBlob;
-            Options.ServerLinks = new[] { _server.Link };
-            ConnectionSaver.SeedConnections(Options);
+            Server.Start(port);
         }
 
-        public ProjectOptionsManualProtection Options
+        /// <summary>
+        /// Settings that name the stand-in: its public key and its address.
+        /// </summary>
+        public void NameIn(ProjectOptionsManualProtection options)
         {
-            get { return Project.Options; }
-        }
-
-        public void Stop()
-        {
-            _server.Dispose();
+            options.RsaPublicKeyBlob = Server.PublicKeyBlob;
+            options.ServerLinks = new[] { Server.Link };
         }
 
         public void Dispose()
         {
-            _server.Dispose();
-            Project.Dispose();
+            Server.Dispose();
         }
     }
 }
