@@ -7,6 +7,7 @@ using WeldaLio.Constants;
 // of 10 launches, no popups) and calls each group of the licence facade, printing what comes back.
 // A licence code given as the argument is registered with RegisterSoftware; a refused code is
 // reported in a message box. The server calls go to the settings' ServerLinks (127.0.0.1).
+// A renewal code given after the licence code is passed to RenewLicenseCode.
 static class Program {
     static void Main(string[] args) {
         Console.WriteLine("1. Load");
@@ -32,6 +33,9 @@ static class Program {
         Console.WriteLine("4. Registration and renewal");
         if (args.Length > 0) {
             Console.WriteLine("   RegisterSoftware: " + AlmelixClient.RegisterSoftware(args[0]));
+        }
+        if (args.Length > 1) {
+            Console.WriteLine("   RenewLicenseCode: " + AlmelixClient.RenewLicenseCode(args[1], args[0]));
         }
         Console.WriteLine("   registered: " + AlmelixClient.IsSoftwareRegistered() + ", licence expired: " + AlmelixClient.IsLicenseExpired() + ", support expired: " + AlmelixClient.IsSupportExpired());
         Console.WriteLine("   licence type " + AlmelixClient.GetLicenseType() + ", code '" + AlmelixClient.GetLicenseCode() + "', last used '" + AlmelixClient.GetLastUsedLicenseCode() + "'");
