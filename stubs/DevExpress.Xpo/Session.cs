@@ -141,9 +141,10 @@ namespace DevExpress.Xpo {
         }
 
         Dictionary<string, string> Row(XPLiteObject theObject) {
-            bool autoKey = !storedKeys.ContainsKey(theObject) && KeyProperty(theObject.GetType()).GetCustomAttribute<KeyAttribute>().AutoGenerate;
+            PropertyInfo key = KeyProperty(theObject.GetType());
+            bool autoKey = !storedKeys.ContainsKey(theObject) && key.GetCustomAttribute<KeyAttribute>().AutoGenerate;
             return PersistentProperties(theObject.GetType())
-                .ToDictionary(p => p.Name, p => autoKey && p == KeyProperty(theObject.GetType()) ? null : ToText(p.GetValue(theObject)));
+                .ToDictionary(p => p.Name, p => autoKey && p == key ? null : ToText(p.GetValue(theObject)));
         }
 
         internal static IEnumerable<PropertyInfo> PersistentProperties(Type type) {
