@@ -225,29 +225,6 @@ namespace Licensing.Tests
         }
 
         [Fact]
-        public void ServerCallsWithoutAServerAnswerTheirCannotCodes()
-        {
-            using (var client = new ClientProject(ProtectionScheme.Online, 3 * 1440, 0))
-            {
-                client.Load();
-                string updatesXml, message;
-                Assert.Equal(ClientCheckUpdatesResponseCode.CannotCheck, AlmelixClient.CheckForUpdates(out updatesXml, out message));
-                Assert.Equal(ClientSubscribeForNewsResponseCode.WrongEmail, new AlmelixClient().SubscribeForNews("no address"));
-                Assert.Equal(ClientSubscribeForNewsResponseCode.CannotSubscribe, new AlmelixClient().SubscribeForNews("ann@example.com"));
-                Assert.Equal(ClientDeactivateSoftwareResponseCode.NotActivated, AlmelixClient.DeactivateSoftware());
-                Assert.Equal(ClientActivationResponseCode.CannotActivate, AlmelixClient.ActivateSoftware());
-
-                client.StoreTrial(DateTime.UtcNow, DateTime.UtcNow.AddDays(3), 0, 0);
-                client.StoreRegistration(new LicenseInfo { LicenseCode = "ABCDEF-GHIJK" });
-                client.Load();
-                Assert.Equal(ClientDeactivateSoftwareResponseCode.CannotDeactivate, AlmelixClient.DeactivateSoftware());
-                Assert.True(AlmelixClient.IsSoftwareActivated());
-                Assert.Equal(ClientDeregisterSoftwareResponseCode.CannotDeregister, AlmelixClient.DeregisterSoftware());
-                Assert.True(AlmelixClient.IsSoftwareRegistered());
-            }
-        }
-
-        [Fact]
         public void TrialCountsEachDimensionAndEndsAfterItsLastLaunch()
         {
             using (var client = new ClientProject(Offline, 3 * 1440, 0))

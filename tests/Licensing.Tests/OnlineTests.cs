@@ -72,11 +72,13 @@ namespace Licensing.Tests
             using (ClientProject client = Start(standIn))
             {
                 standIn.Dispose();
+                Assert.Equal(ClientDeactivateSoftwareResponseCode.NotActivated, AlmelixClient.DeactivateSoftware());
                 Assert.Equal(ClientActivationResponseCode.CannotActivate, AlmelixClient.ActivateSoftware());
                 Assert.Equal(ClientRegistrationResponseCode.CannotRegister, AlmelixClient.RegisterSoftware(Code));
                 Assert.Equal(ClientRenewalResponseCode.CannotRenew, AlmelixClient.RenewLicenseCode(Code, Code));
                 string updatesXml, message;
                 Assert.Equal(ClientCheckUpdatesResponseCode.CannotCheck, AlmelixClient.CheckForUpdates(out updatesXml, out message));
+                Assert.Equal(ClientSubscribeForNewsResponseCode.WrongEmail, new AlmelixClient().SubscribeForNews("no address"));
                 Assert.Equal(ClientSubscribeForNewsResponseCode.CannotSubscribe, new AlmelixClient().SubscribeForNews("ann@example.com"));
 
                 StoreTrialAndRegistration(client);

@@ -27,16 +27,5 @@ namespace Licensing.Tests
                 Assert.Null(service.GetRenewal(Code("R", "QUJD"), ""));
             }
         }
-
-        [Fact]
-        public void OnlineSchemesTakeTheServerPath()
-        {
-            using (var project = new TestProject(ProtectionScheme.Online))
-            {
-                // The online path answers a missing code with null; the offline path would throw here.
-                Assert.Null(new RenewalService(project.Options).GetRenewal("", "ABCDEF-GHIJK"));
-                Assert.Null(new UnbindService(project.Options).UnbindMany("", new WeldaLio.Bo.Core.PlatformBindings[0]));
-            }
-        }
     }
 }

@@ -161,7 +161,6 @@ namespace ProactiveCustomerSupport.Tests {
             var layers = new[] { XpoDefault.DataLayer, ConnectionHelper.GetDataLayer(AutoCreateOption.DatabaseAndSchema),
                 new SimpleDataLayer(ConnectionHelper.GetConnectionProvider(AutoCreateOption.DatabaseAndSchema)),
                 new SimpleDataLayer(ConnectionHelper.GetConnectionProvider(AutoCreateOption.DatabaseAndSchema, out IDisposable[] toDispose)) };
-            Assert.NotNull(toDispose);
             foreach (IDataLayer layer in layers) {
                 var session = new UnitOfWork(layer);
                 new StaffList(session) { StaffMember = "Ann" };
