@@ -30,7 +30,10 @@ internal sealed partial class CipherSerializer
 
             byte[] resBytes = aesUtility.Decrypt(fileBytes);
 
-            XmlFileLoader.TryLoadBytes(resBytes, serializer, out firstDeserializationResult);
+            if (!XmlFileLoader.TryLoadBytes(resBytes, serializer, out firstDeserializationResult))
+            {
+                return false;
+            }
         } catch (Exception exc)
         {
             System.Diagnostics.Debug.WriteLine(exc.Message);

@@ -40,7 +40,7 @@ internal sealed class NewsService
         var request = new SubscribeForNewsRequest();
         request.ClientRsaPublicKey = null;
         request.PlatformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
-        request.Email = email.ToLower();
+        request.Email = email.ToLowerInvariant();
 
         RsaPublicKey pkiServer;
         RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);

@@ -62,7 +62,7 @@ sealed class RegistryHelper {
     /// <returns>true if value was removed; otherwise false</returns>
     public static Boolean DeleteValue(RegistryKey keyRoot, String inKeyName, String inValueName) {
         using (RegistryKey currentKey = keyRoot.OpenSubKey(inKeyName, true)) {
-            if (currentKey == null) {
+            if (currentKey == null || currentKey.GetValue(inValueName) == null) {
                 return false;
             }
 

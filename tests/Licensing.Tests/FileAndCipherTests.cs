@@ -34,6 +34,9 @@ namespace Licensing.Tests
             object value;
             Assert.True(CipherSerializer.TryLoadEncrypted(serializer, encrypted, key, out value));
             Assert.Equal("ABC-123", ((LicenseInfo)value).LicenseCode);
+            byte[] encryptedNil = new SymmetricCipher(key).Encrypt(System.Text.Encoding.UTF8.GetBytes(
+                "<LicenseInfo xsi:nil=\"true\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" />"));
+            Assert.False(CipherSerializer.TryLoadEncrypted(serializer, encryptedNil, key, out value));
             Assert.Null(CipherSerializer.SerializeEncrypted(serializer, new LicenseInfo(), null));
         }
     }

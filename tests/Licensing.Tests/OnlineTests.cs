@@ -79,6 +79,8 @@ namespace Licensing.Tests
                 string updatesXml, message;
                 Assert.Equal(ClientCheckUpdatesResponseCode.CannotCheck, AlmelixClient.CheckForUpdates(out updatesXml, out message));
                 Assert.Equal(ClientSubscribeForNewsResponseCode.WrongEmail, new AlmelixClient().SubscribeForNews("no address"));
+                Assert.Equal(ClientSubscribeForNewsResponseCode.WrongEmail, new AlmelixClient().SubscribeForNews("ann@example.com and more"));
+                Assert.Equal(ClientSubscribeForNewsResponseCode.WrongEmail, new AlmelixClient().SubscribeForNews("a[nn@example.com"));
                 Assert.Equal(ClientSubscribeForNewsResponseCode.CannotSubscribe, new AlmelixClient().SubscribeForNews("ann@example.com"));
 
                 StoreTrialAndRegistration(client);

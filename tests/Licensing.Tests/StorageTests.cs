@@ -1,4 +1,5 @@
 using System;
+using Microsoft.Win32;
 using WeldaLio.Bo;
 using WeldaLio.Bo.Core;
 using WeldaLio.Bo.Core.Local;
@@ -42,6 +43,11 @@ namespace Licensing.Tests
                 Assert.NotNull(registration);
                 Assert.False(new ConnectionsClient(platform, version).TryGetConnections(otherKey, out connections));
                 Assert.False(new ActivationStore(platform, Guid.NewGuid()).TryLoadActivation(key, out activation));
+
+                string valueName = version.ToString("N") + "Deleted";
+                Assert.True(RegistryHelper.WriteValue(Registry.CurrentUser, KeyConstants.SoftwareRegistryPath, valueName, "1"));
+                Assert.True(RegistryHelper.DeleteValue(Registry.CurrentUser, KeyConstants.SoftwareRegistryPath, valueName));
+                Assert.False(RegistryHelper.DeleteValue(Registry.CurrentUser, KeyConstants.SoftwareRegistryPath, valueName));
             }
         }
 

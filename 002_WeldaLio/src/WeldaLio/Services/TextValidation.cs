@@ -4,7 +4,7 @@ namespace WeldaLio.Services
 {
     public static class TextValidation
     {
-        public static readonly Regex EmailPattern = new Regex(@"[a-z0-9][[a-z0-9_\-.]+@[a-z0-9][a-z0-9_\-.]+\.[a-z][a-z][a-z]?",
+        public static readonly Regex EmailPattern = new Regex(@"\A[a-z0-9][a-z0-9_\-.+]+@[a-z0-9][a-z0-9_\-.]+\.[a-z][a-z][a-z]*\z",
                                                               RegexOptions.Compiled);
 
         public static bool IsEmailValid(string email)
@@ -14,7 +14,7 @@ namespace WeldaLio.Services
                 return false;
             }
 
-            string lowerCase = email.ToLower();
+            string lowerCase = email.ToLowerInvariant();
 
             return EmailPattern.IsMatch(lowerCase);
         }

@@ -7,15 +7,16 @@ namespace WeldaLio.Services.Encryption {
     public class RsaService {
 
         /// <summary>
-        /// The provider is not disposed here, unlike in Encrypt and Decrypt.
+        /// The provider is disposed once the key is exported, as in Encrypt and Decrypt.
         /// </summary>
         private static RsaKey CreateRsaKey(int keySize) {
-            RSACryptoServiceProvider csp = new RSACryptoServiceProvider(keySize);
-            // true exports the private parts as well, so the result is a full private key.
-            RSAParameters oParams = csp.ExportParameters(true);
+            using (RSACryptoServiceProvider csp = new RSACryptoServiceProvider(keySize)) {
+                // true exports the private parts as well, so the result is a full private key.
+                RSAParameters oParams = csp.ExportParameters(true);
             
-            RsaKey rsaPrivateKey = CreateRsaKey(oParams);
-            return rsaPrivateKey;
+                RsaKey rsaPrivateKey = CreateRsaKey(oParams);
+                return rsaPrivateKey;
+            }
         }
 
         public static RsaKey CreateRsaKey() {
