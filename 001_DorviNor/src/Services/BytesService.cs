@@ -18,7 +18,7 @@ namespace DorviNor.Services
         /// Adds up only the gaps; callers add search.Length to get the full span, e.g. 3 bytes with
         /// gap 2 each give 3 + 6 = 9.
         /// </summary>
-        private static int Sum(IEnumerable<ByteWithGap> array)
+        private static int SumOfGaps(IEnumerable<ByteWithGap> array)
         {
             int sum = 0;
             foreach (ByteWithGap b in array)
@@ -66,7 +66,7 @@ namespace DorviNor.Services
         {
             // The span counts every element's gap, including the last one, so a pattern that would
             // fit without its trailing gap is still rejected here.
-            int searchLength = search.Length + BytesService.Sum(search);
+            int searchLength = search.Length + BytesService.SumOfGaps(search);
 
             if(content.Length < searchLength)
             {
@@ -141,29 +141,29 @@ namespace DorviNor.Services
 
         public static byte[] FindContent(byte[] content, byte[] beginSearch, byte[] endSearch, int maxSearchLength)
         {
-            int cintToGo = 0;
+            int searchStart = 0;
             while (true)
             {
-                var begin = IndexOf(cintToGo, content, beginSearch, -1);
+                var begin = IndexOf(searchStart, content, beginSearch, -1);
                 if (begin < 0) return null;
-                var cintBegin = begin + beginSearch.Length;
+                var contentBegin = begin + beginSearch.Length;
                 // The end marker must begin within endSearch.Length + maxSearchLength bytes after
                 // the begin marker.
-                var cintEnd = IndexOf(cintBegin, content, endSearch, endSearch.Length + maxSearchLength);
+                var contentEnd = IndexOf(contentBegin, content, endSearch, endSearch.Length + maxSearchLength);
                 // A result of 0 is treated as not found too; it cannot occur here because
-                // cintBegin is at least beginSearch.Length.
-                if (cintEnd > 0)
+                // contentBegin is at least beginSearch.Length.
+                if (contentEnd > 0)
                 {
-                    var cintCount = cintEnd - cintBegin;
-                    var xx = new byte[cintCount];
-                    Array.Copy(content, cintBegin, xx, 0, cintCount);
-                    return xx;
+                    var contentLength = contentEnd - contentBegin;
+                    var result = new byte[contentLength];
+                    Array.Copy(content, contentBegin, result, 0, contentLength);
+                    return result;
                 }
                 else
                 {
                     // If no end marker is near enough, scanning restarts after this begin marker,
                     // and null is returned once none is left.
-                    cintToGo = begin + beginSearch.Length;
+                    searchStart = begin + beginSearch.Length;
                     continue;
                 }
             }
@@ -187,7 +187,7 @@ namespace DorviNor.Services
             if (sourceBytes.Length >= maxLen)return sourceBytes;
             List<byte> temp = new List<byte>(sourceBytes);
             for (int i = temp.Count; i < maxLen; i++)
-                temp.Add((byte)0);
+                temp.Add(0);
             return temp.ToArray();
         }
     }
