@@ -263,14 +263,10 @@ namespace ModelAssembly {
             return ((ModelListView)node).GetDetailViewCalculator();
         }
         /// <summary>
-        /// Falls back to DetailView, so master-detail uses the same detail view unless set; the
-        /// null check never fires since this is never null.
+        /// Falls back to DetailView, so master-detail uses the same detail view unless set.
         /// </summary>
         public IModelDetailView GetMasterDetailViewCalculator() {
-            var ret = (ModelListView)this;
-            if (ret == null)
-                return null;
-            return ret.DetailView;
+            return DetailView;
         }
         public static object GetStaticMasterDetailViewCalculator(ModelNode node)
         {
@@ -310,8 +306,7 @@ namespace ModelAssembly {
         /// Filter enabling is worked out in the list view domain logic.
         /// </summary>
         public bool GetFilterEnabledCalculator() {
-            var ret = (IModelListView)this;
-            return ModelListViewDomainLogic.Get_FilterEnabled(ret);
+            return ModelListViewDomainLogic.Get_FilterEnabled(this);
 
         }
         public static object GetStaticFilterEnabledCalculator(ModelNode node)
@@ -323,8 +318,7 @@ namespace ModelAssembly {
         /// The caption comes from the shared object view logic.
         /// </summary>
         public string GetCaptionCalculator() {
-            var ret = (IModelObjectView)this;
-            return ModelObjectViewDomainLogic.Get_Caption(ret);
+            return ModelObjectViewDomainLogic.Get_Caption(this);
 
         }
         public static object GetStaticCaptionCalculator(ModelNode node)
@@ -336,8 +330,7 @@ namespace ModelAssembly {
         /// Whether editing is allowed is worked out in the list view domain logic.
         /// </summary>
         public bool GetAllowEditCalculator() {
-            var ret = (IModelListView)this;
-            return ModelListViewDomainLogic.Get_AllowEdit(ret);
+            return ModelListViewDomainLogic.Get_AllowEdit(this);
 
         }
         public static object GetStaticAllowEditCalculator(ModelNode node)
@@ -363,8 +356,7 @@ namespace ModelAssembly {
         /// The object view form of this node is worked out in the view domain logic.
         /// </summary>
         public IModelObjectView GetAsObjectViewCalculator() {
-            var ret = (IModelView)this;
-            return ModelViewDomainLogic.Get_AsObjectView(ret);
+            return ModelViewDomainLogic.Get_AsObjectView(this);
         }
         public static object GetStaticAsObjectViewCalculator(ModelNode node)
         {
@@ -375,8 +367,7 @@ namespace ModelAssembly {
         /// The default comes from the find panel domain logic.
         /// </summary>
         public bool GetShowFindPanelCalculator() {
-            var ret = (IModelListView)this;
-            return ShowFindPanelDomainLogic.Get_ShowFindPanel(ret);
+            return ShowFindPanelDomainLogic.Get_ShowFindPanel(this);
 
         }
         public static object GetStaticShowFindPanelCalculator(ModelNode node)
@@ -388,8 +379,7 @@ namespace ModelAssembly {
         /// The default comes from the auto filter row domain logic.
         /// </summary>
         public bool GetShowAutoFilterRowCalculator() {
-            var ret = ((IModelListViewShowAutoFilterRow)this);
-            return ShowAutoFilterRowDomainLogic.Get_ShowAutoFilterRow(ret);
+            return ShowAutoFilterRowDomainLogic.Get_ShowAutoFilterRow(this);
 
         }
         public static object GetStaticShowAutoFilterRowCalculator(ModelNode node)
@@ -401,8 +391,7 @@ namespace ModelAssembly {
         /// The default row position comes from the new item row domain logic.
         /// </summary>
         public NewItemRowPosition GetNewItemRowPositionCalculator() {
-            var ret = ((IModelListViewNewItemRow)this);
-            return NewItemRowPositionDomainLogic.Get_NewItemRowPosition(ret);
+            return NewItemRowPositionDomainLogic.Get_NewItemRowPosition(this);
 
         }
         public static object GetStaticNewItemRowPositionCalculator(ModelNode node)
@@ -414,8 +403,7 @@ namespace ModelAssembly {
         /// The default notified members come from the object view notified members domain logic.
         /// </summary>
         public string GetNotifiedMembersCalculator() {
-            var ret = (IModelObjectViewNotifiedMembers)this;
-            return ModelObjectViewNotifiedMembersDomainLogic.Get_NotifiedMembers(ret);
+            return ModelObjectViewNotifiedMembersDomainLogic.Get_NotifiedMembers(this);
 
         }
         public static object GetStaticNotifiedMembersCalculator(ModelNode node)
