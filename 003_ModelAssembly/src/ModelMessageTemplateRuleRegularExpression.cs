@@ -20,7 +20,7 @@ public class ModelMessageTemplateRuleRegularExpression : DevExpress.ExpressApp.M
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateMustMatchPattern {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateMustMatchPattern")));
+            return this.GetValue<string>("MessageTemplateMustMatchPattern");
         }
         set {
             this.SetValue<string>("MessageTemplateMustMatchPattern", value);
@@ -32,7 +32,7 @@ public class ModelMessageTemplateRuleRegularExpression : DevExpress.ExpressApp.M
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria")));
+            return this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria");
         }
         set {
             this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
@@ -54,7 +54,7 @@ public class ModelMessageTemplateRuleRegularExpression : DevExpress.ExpressApp.M
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateCollectionValidationMessageSuffix {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix")));
+            return this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix");
         }
         set {
             this.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
@@ -71,7 +71,7 @@ public class ModelMessageTemplateRuleRegularExpression : DevExpress.ExpressApp.M
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateSkipNullOrEmptyValues {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues")));
+            return this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues");
         }
         set {
             this.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
@@ -90,7 +90,7 @@ public class ModelMessageTemplateRuleRegularExpression : DevExpress.ExpressApp.M
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateTargetDoesNotSatisfyTargetCriteria {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria")));
+            return this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria");
         }
         set {
             this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);

@@ -20,7 +20,7 @@ public class ModelMessageTemplateRuleSearchObject : DevExpress.ExpressApp.Model.
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateFoundObjects {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateFoundObjects")));
+            return this.GetValue<string>("MessageTemplateFoundObjects");
         }
         set {
             this.SetValue<string>("MessageTemplateFoundObjects", value);
@@ -32,7 +32,7 @@ public class ModelMessageTemplateRuleSearchObject : DevExpress.ExpressApp.Model.
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria")));
+            return this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria");
         }
         set {
             this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
@@ -53,7 +53,7 @@ public class ModelMessageTemplateRuleSearchObject : DevExpress.ExpressApp.Model.
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateCollectionValidationMessageSuffix {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix")));
+            return this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix");
         }
         set {
             this.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
@@ -70,7 +70,7 @@ public class ModelMessageTemplateRuleSearchObject : DevExpress.ExpressApp.Model.
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateSkipNullOrEmptyValues {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues")));
+            return this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues");
         }
         set {
             this.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
@@ -89,7 +89,7 @@ public class ModelMessageTemplateRuleSearchObject : DevExpress.ExpressApp.Model.
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateTargetDoesNotSatisfyTargetCriteria {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria")));
+            return this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria");
         }
         set {
             this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);

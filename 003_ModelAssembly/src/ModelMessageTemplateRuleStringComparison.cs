@@ -24,7 +24,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateMustContain {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateMustContain")));
+            return this.GetValue<string>("MessageTemplateMustContain");
         }
         set {
             this.SetValue<string>("MessageTemplateMustContain", value);
@@ -35,7 +35,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateMustBeginWith {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateMustBeginWith")));
+            return this.GetValue<string>("MessageTemplateMustBeginWith");
         }
         set {
             this.SetValue<string>("MessageTemplateMustBeginWith", value);
@@ -46,7 +46,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateMustEndWith {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateMustEndWith")));
+            return this.GetValue<string>("MessageTemplateMustEndWith");
         }
         set {
             this.SetValue<string>("MessageTemplateMustEndWith", value);
@@ -57,7 +57,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateMustBeEqual {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateMustBeEqual")));
+            return this.GetValue<string>("MessageTemplateMustBeEqual");
         }
         set {
             this.SetValue<string>("MessageTemplateMustBeEqual", value);
@@ -68,7 +68,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateMustNotBeEqual {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateMustNotBeEqual")));
+            return this.GetValue<string>("MessageTemplateMustNotBeEqual");
         }
         set {
             this.SetValue<string>("MessageTemplateMustNotBeEqual", value);
@@ -79,7 +79,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria")));
+            return this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria");
         }
         set {
             this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
@@ -103,7 +103,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateCollectionValidationMessageSuffix {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix")));
+            return this.GetValue<string>("MessageTemplateCollectionValidationMessageSuffix");
         }
         set {
             this.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
@@ -123,7 +123,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateSkipNullOrEmptyValues {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues")));
+            return this.GetValue<string>("MessageTemplateSkipNullOrEmptyValues");
         }
         set {
             this.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
@@ -143,7 +143,7 @@ public class ModelMessageTemplateRuleStringComparison : DevExpress.ExpressApp.Mo
     [System.ComponentModel.LocalizableAttribute(true)]
     public string MessageTemplateTargetDoesNotSatisfyTargetCriteria {
         get {
-            return ((string)(this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria")));
+            return this.GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria");
         }
         set {
             this.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);
