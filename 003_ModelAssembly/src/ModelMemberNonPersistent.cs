@@ -76,7 +76,7 @@ public class ModelMemberNonPersistent : ModelNode, Vallera.Persistent.Base.Runti
             return GetValue<bool>("IsCalculated");
         }
         set {
-            Vallera.Persistent.Base.RuntimeMembers.Model.ModelMemberExDomainLogic.Set_IsCalculated(((Vallera.Persistent.Base.RuntimeMembers.Model.IModelMemberEx)(this)), value);
+            Vallera.Persistent.Base.RuntimeMembers.Model.ModelMemberExDomainLogic.Set_IsCalculated(this, value);
         }
     }
     
