@@ -46,7 +46,7 @@ public class ModelRuleObjectExists : ModelNode, IModelRuleObjectExists, DevExpre
     }
     
     public string GetMessageTemplateFoundObjectsCalculator() {
-        return ((IModelMessageTemplateRuleSearchObject)(((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists)).MessageTemplateFoundObjects;
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists.MessageTemplateFoundObjects;
     }
     
     public static object GetStaticMessageTemplateFoundObjectsCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -54,7 +54,7 @@ public class ModelRuleObjectExists : ModelNode, IModelRuleObjectExists, DevExpre
     }
     
     public string GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator() {
-        return ((IModelMessageTemplateRuleCollectionProperty)(((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists)).MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
     }
     
     public static object GetStaticMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -62,7 +62,7 @@ public class ModelRuleObjectExists : ModelNode, IModelRuleObjectExists, DevExpre
     }
     
     public string GetMessageTemplateCollectionValidationMessageSuffixCalculator() {
-        return ((IModelMessageTemplateRuleCollectionProperty)(((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists)).MessageTemplateCollectionValidationMessageSuffix;
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists.MessageTemplateCollectionValidationMessageSuffix;
     }
     
     public static object GetStaticMessageTemplateCollectionValidationMessageSuffixCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -78,7 +78,7 @@ public class ModelRuleObjectExists : ModelNode, IModelRuleObjectExists, DevExpre
     }
     
     public string GetMessageTemplateSkipNullOrEmptyValuesCalculator() {
-        return ((IModelMessageTemplateRuleBase)(((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists)).MessageTemplateSkipNullOrEmptyValues;
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists.MessageTemplateSkipNullOrEmptyValues;
     }
     
     public static object GetStaticMessageTemplateSkipNullOrEmptyValuesCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -86,7 +86,7 @@ public class ModelRuleObjectExists : ModelNode, IModelRuleObjectExists, DevExpre
     }
     
     public string GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator() {
-        return ((IModelMessageTemplateRuleBase)(((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists)).MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+        return ((IModelValidationdDefaultErrorMessageTemplatesExtender)(((DevExpress.ExpressApp.Validation.IModelApplicationValidation)(this.Root)).Validation.ErrorMessageTemplates)).RuleObjectExists.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
     }
     
     public static object GetStaticMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
