@@ -42,7 +42,7 @@ namespace ModelAssembly {
         /// Computes the default Type through the domain logic from this node's own settings.
         /// </summary>
         public System.Type GetTypeCalculator() {
-            return ModelMemberModelMemberAdditionalMemberDomainLogic.Get_Type((IModelMemberModelMemberAdditionalMember)this);
+            return ModelMemberModelMemberAdditionalMemberDomainLogic.Get_Type(this);
         }
         /// <summary>
         /// Static entry point for the model's value calculation; the node must be a
@@ -57,7 +57,7 @@ namespace ModelAssembly {
         /// Computes the default ModelNodePath through the domain logic.
         /// </summary>
         public string GetModelNodePathCalculator() {
-            return ModelMemberModelMemberAdditionalMemberDomainLogic.Get_ModelNodePath((IModelMemberModelMemberAdditionalMember)this);
+            return ModelMemberModelMemberAdditionalMemberDomainLogic.Get_ModelNodePath(this);
         }
         /// <summary>
         /// Static entry point for the ModelNodePath value; the cast throws for any other node type.
