@@ -20,7 +20,7 @@ namespace Licensing.Tests
             Assert.Equal(new byte[] { 9, 9, 0xBB }, BytesService.FindContent(Content, new byte[] { 0xAA }, new byte[] { 9, 9, 9 }, 8));
             Assert.Equal(new byte[] { 1, 2, 0, 0 }, BytesService.ExtendLength(new byte[] { 1, 2 }, 4));
 
-            // The translated copy in 002 gives the same answers through ByteWithGap.
+            // ByteSearchUtils, the copy in 002, gives the same answers through ByteWithGap.
             Assert.Equal(11, ByteSearchUtils.IndexOfPattern(Content, new byte[] { 0xAA, 0xBB }));
             Assert.Equal(2, ByteSearchUtils.IndexOfPatternFrom(Content, new byte[] { 0xAA, 0xBB }, 2));
             Assert.Equal(2, ByteSearchUtils.FindPatternItems(Content, variable));
