@@ -42,18 +42,18 @@ internal sealed class NewsService
         request.PlatformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
         request.Email = email.ToLowerInvariant();
 
-        RsaPublicKey pkiServer;
-        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);
+        RsaPublicKey serverKey;
+        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);
 
-        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+        SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 
-        var wcfClient = new ActivationClient(_projectOptions.PlatformType);
+        var client = new ActivationClient(_projectOptions.PlatformType);
 
         Object responseObj;
-        var tranzactionStatus = wcfClient.SendRequest(RequestType.SubscribeForNews, request, symmetricKeyForMessage, pkiServer, _projectOptions.Version, out responseObj);
+        var sent = client.SendRequest(RequestType.SubscribeForNews, request, storageKey, serverKey, _projectOptions.Version, out responseObj);
 
         // Transport failure gives null; a server-side rejection arrives as a response code.
-        if (!tranzactionStatus) return null;
+        if (!sent) return null;
 
         var response = (SubscribeForNewsResponse)responseObj;
 

@@ -29,13 +29,13 @@ internal sealed class RegistrationRequester
         request.LicenseCode = licenseCode;
         request.PlatformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
 
-        RsaPublicKey pkiServer;
-        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);
-        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+        RsaPublicKey serverKey;
+        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);
+        SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 
         Object responseObj;
         var client = new ActivationClient(_projectOptions.PlatformType);
-        if (!client.SendRequest(RequestType.Registration, request, symmetricKeyForMessage, pkiServer, _projectOptions.Version, out responseObj)) return null;
+        if (!client.SendRequest(RequestType.Registration, request, storageKey, serverKey, _projectOptions.Version, out responseObj)) return null;
 
         var response = (RegistrationResponse)responseObj;
         return new LocalRegistration

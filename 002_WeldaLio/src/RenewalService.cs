@@ -63,17 +63,17 @@ internal sealed class RenewalService
         request.LicenseCode = licenseCode;
         request.RenewalCode = renewalCode;
 
-        RsaPublicKey pkiServer;
-        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);
-        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+        RsaPublicKey serverKey;
+        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);
+        SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 
-        var wcfClient = new ActivationClient(_projectOptions.PlatformType);
+        var client = new ActivationClient(_projectOptions.PlatformType);
 
         Object responseObj;
-        var tranzactionStatus = wcfClient.SendRequest(RequestType.Renewal, request, symmetricKeyForMessage, pkiServer, _projectOptions.Version, out responseObj);
+        var sent = client.SendRequest(RequestType.Renewal, request, storageKey, serverKey, _projectOptions.Version, out responseObj);
 
         // A failed transaction (no response) yields null, not an error code.
-        if (!tranzactionStatus) return null;
+        if (!sent) return null;
 
         var response = (RenewalResponse)responseObj;
 
@@ -289,20 +289,20 @@ internal sealed class RenewalService
         request.LicenseCode = licenseCode;
         request.RenewalCode = renewalCode;
 
-        RsaPublicKey pkiServer;
-        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);
+        RsaPublicKey serverKey;
+        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);
 
-        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+        SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
         var requestInfo = new ActivationSession(_projectOptions.PlatformType, _projectOptions.Version, ClientInfoProvider.CreateForCompress());
         // The private RSA key must be saved before the packet goes out; ParseRenewalResponse reads
         // it back to decrypt the reply key.
-        requestInfo.SetData(symmetricKeyForMessage, new LocalRsaKey(localRsaKey, platformBindingClient));
+        requestInfo.SetData(storageKey, new LocalRsaKey(localRsaKey, platformBindingClient));
         var symmetricCipher = new SymmetricCipher();
         // A new random session key encrypts the payload, and that key is itself encrypted with the
         // server's public RSA key.
-        SymmetricKey symmetricKeyForData = symmetricCipher.GetKey();
-        var requestBytes = MessageSerializer.SerializeRequest(RequestType.Renewal, request, symmetricKeyForData);
-        var requestBytesKeyEncrypted = RsaEnvelope.CreateCryptoByte(symmetricKeyForData, pkiServer);
+        SymmetricKey sessionKey = symmetricCipher.GetKey();
+        var requestBytes = MessageSerializer.SerializeRequest(RequestType.Renewal, request, sessionKey);
+        var requestBytesKeyEncrypted = RsaEnvelope.CreateCryptoByte(sessionKey, serverKey);
 
         var result = RequestEnvelopeCodec.EncodeRequestWithId(RequestType.Renewal, requestBytesKeyEncrypted, requestBytes, _projectOptions.Version);
         return result;
@@ -327,7 +327,7 @@ internal sealed class RenewalService
         var platform = new PlatformBindingsFactory();
         var platformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
 
-        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+        SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 
         var responseInfo = new ActivationSession(_projectOptions.PlatformType, _projectOptions.Version, ClientInfoProvider.CreateForCompress());
 
@@ -335,7 +335,7 @@ internal sealed class RenewalService
         if (!isLine) return null;
 
         LocalRsaKey rsaLocalKey;
-        isLine = responseInfo.GetRsaPrivateKey(symmetricKeyForMessage, platformBindings, out rsaLocalKey);
+        isLine = responseInfo.GetRsaPrivateKey(storageKey, platformBindings, out rsaLocalKey);
         if (!isLine) return null; 
 
         object symmetricKeyObj;
@@ -346,13 +346,13 @@ internal sealed class RenewalService
 
         if (!isLine) return null;
 
-        var symmetricKeyForData = (SymmetricKey)symmetricKeyObj;
+        var sessionKey = (SymmetricKey)symmetricKeyObj;
 
         object responseObj;
         isLine = MessageSerializer.TryDeserializeResponse(
             RequestType.Renewal,
             requestResponseBytesEncrypted,
-            symmetricKeyForData,
+            sessionKey,
             out responseObj);
 
         if (!isLine) return null;

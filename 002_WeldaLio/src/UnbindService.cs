@@ -58,17 +58,17 @@ internal sealed class UnbindService
         request.PlatformsBindings = platformBindings;
         request.LicenseCode = licenseCode;
 
-        RsaPublicKey pkiServer;
-        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out pkiServer);
+        RsaPublicKey serverKey;
+        RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);
 
-        SymmetricKey symmetricKeyForMessage = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
+        SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 
-        var wcfClient = new ActivationClient(_projectOptions.PlatformType);
+        var client = new ActivationClient(_projectOptions.PlatformType);
 
         Object responseObj;
-        var tranzactionStatus = wcfClient.SendRequest(RequestType.UnbindManyHardware, request, symmetricKeyForMessage, pkiServer, _projectOptions.Version, out responseObj);
+        var sent = client.SendRequest(RequestType.UnbindManyHardware, request, storageKey, serverKey, _projectOptions.Version, out responseObj);
 
-        if (!tranzactionStatus) return null;
+        if (!sent) return null;
 
         var response = (UnbindManyHardwareResponse)responseObj;
 
