@@ -280,12 +280,12 @@ internal sealed class RenewalService
     public byte[] CreateRenewalRequestBytes(string licenseCode, string renewalCode)
     {
         if (string.IsNullOrEmpty(renewalCode)) return null;
-        var localRsaKey = RsaService.CreateRsaKey();
-        var pki = localRsaKey.ToPublicKey(); ;
-        var platformTarget = new PlatformBindingsFactory();
-        var platformBindingClient  = platformTarget.GetPlatformBindings(_projectOptions.PlatformType);
+        var clientKey = RsaService.CreateRsaKey();
+        var clientPublicKey = clientKey.ToPublicKey();
+        var bindingsFactory = new PlatformBindingsFactory();
+        var bindings = bindingsFactory.GetPlatformBindings(_projectOptions.PlatformType);
         var request = new RenewalRequest();
-        request.ClientRsaPublicKey = pki;
+        request.ClientRsaPublicKey = clientPublicKey;
         request.LicenseCode = licenseCode;
         request.RenewalCode = renewalCode;
 
@@ -293,75 +293,74 @@ internal sealed class RenewalService
         RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);
 
         SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
-        var requestInfo = new ActivationSession(_projectOptions.PlatformType, _projectOptions.Version, ClientInfoProvider.CreateForCompress());
+        var session = new ActivationSession(_projectOptions.PlatformType, _projectOptions.Version, ClientInfoProvider.CreateForCompress());
         // The private RSA key must be saved before the packet goes out; ParseRenewalResponse reads
         // it back to decrypt the reply key.
-        requestInfo.SetData(storageKey, new LocalRsaKey(localRsaKey, platformBindingClient));
+        session.SetData(storageKey, new LocalRsaKey(clientKey, bindings));
         var symmetricCipher = new SymmetricCipher();
         // A new random session key encrypts the payload, and that key is itself encrypted with the
         // server's public RSA key.
         SymmetricKey sessionKey = symmetricCipher.GetKey();
-        var requestBytes = MessageSerializer.SerializeRequest(RequestType.Renewal, request, sessionKey);
-        var requestBytesKeyEncrypted = RsaEnvelope.CreateCryptoByte(sessionKey, serverKey);
+        var body = MessageSerializer.SerializeRequest(RequestType.Renewal, request, sessionKey);
+        var encryptedKey = RsaEnvelope.CreateCryptoByte(sessionKey, serverKey);
 
-        var result = RequestEnvelopeCodec.EncodeRequestWithId(RequestType.Renewal, requestBytesKeyEncrypted, requestBytes, _projectOptions.Version);
-        return result;
+        return RequestEnvelopeCodec.EncodeRequestWithId(RequestType.Renewal, encryptedKey, body, _projectOptions.Version);
     }
 
     /// <summary>
     /// Возвращает пакет обратной связи
     /// </summary>
-    public LocalRenewal ParseRenewalResponse(byte[] messge)
+    public LocalRenewal ParseRenewalResponse(byte[] data)
     {
-        if (messge == null) return null;
-        byte[] requestResponseBytesKey;
-        byte[] requestResponseBytesEncrypted;
-        bool isLine = RequestEnvelopeCodec.TryReadEnvelope(
+        if (data == null) return null;
+        byte[] encryptedKey;
+        byte[] body;
+        bool ok = RequestEnvelopeCodec.TryReadEnvelope(
             RequestType.Renewal,
-            messge,
-            out requestResponseBytesKey,
-            out requestResponseBytesEncrypted);
+            data,
+            out encryptedKey,
+            out body);
 
-        if (!isLine) return null;
+        if (!ok) return null;
 
         var platform = new PlatformBindingsFactory();
         var platformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
 
         SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 
-        var responseInfo = new ActivationSession(_projectOptions.PlatformType, _projectOptions.Version, ClientInfoProvider.CreateForCompress());
+        var session = new ActivationSession(_projectOptions.PlatformType, _projectOptions.Version, ClientInfoProvider.CreateForCompress());
 
-        isLine = responseInfo.Open();
-        if (!isLine) return null;
+        ok = session.Open();
+        if (!ok) return null;
 
-        LocalRsaKey rsaLocalKey;
-        isLine = responseInfo.GetRsaPrivateKey(storageKey, platformBindings, out rsaLocalKey);
-        if (!isLine) return null; 
+        LocalRsaKey rsaKey;
+        ok = session.GetRsaPrivateKey(storageKey, platformBindings, out rsaKey);
+        if (!ok) return null; 
 
-        object symmetricKeyObj;
-        isLine = RsaEnvelope.TryReadCryptoByte(
-            requestResponseBytesKey,
-            rsaLocalKey.RsaKey,
-            out symmetricKeyObj);
+        object keyObject;
+        ok = RsaEnvelope.TryReadCryptoByte(
+            encryptedKey,
+            rsaKey.RsaKey,
+            out keyObject);
 
-        if (!isLine) return null;
+        if (!ok) return null;
 
-        var sessionKey = (SymmetricKey)symmetricKeyObj;
+        var sessionKey = (SymmetricKey)keyObject;
 
         object responseObj;
-        isLine = MessageSerializer.TryDeserializeResponse(
+        ok = MessageSerializer.TryDeserializeResponse(
             RequestType.Renewal,
-            requestResponseBytesEncrypted,
+            body,
             sessionKey,
             out responseObj);
 
-        if (!isLine) return null;
+        if (!ok) return null;
 
         var response = (RenewalResponse)responseObj;
         var result = RenewalResponseToLocalRenewal(response);
         // The stored private key is closed only after a successful parse; early returns leave it
         // in place so the same reply can be tried again.
-        responseInfo.CloseFromRsaPrivateKey();
+        session.CloseFromRsaPrivateKey();
 
         return result;
 
