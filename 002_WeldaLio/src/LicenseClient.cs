@@ -13,14 +13,14 @@ internal sealed class LicenseClient {
     /// <summary>
     /// Displays messages to the user
     /// </summary>
-    private readonly MessageReporter _core;
+    private readonly MessageReporter _reporter;
 
-    public LicenseClient(MessageReporter core) {
-        _core = core;
+    public LicenseClient(MessageReporter reporter) {
+        _reporter = reporter;
     }
 
     public LicenseClient(String authWindowIcon, PopupCloseBehavior authCloseBehavior) {
-        _core = new MessageReporter(authWindowIcon, authCloseBehavior);
+        _reporter = new MessageReporter(authWindowIcon, authCloseBehavior);
     }
 
     #region Register()
@@ -42,7 +42,7 @@ internal sealed class LicenseClient {
         // First we verify basic code
         Boolean basicKeyIsValid = VerifyCodeBasic(projectOptions.ProtectionScheme, onlineRegistrationCode);
         if (!basicKeyIsValid) {
-            _core.DisplayMessage(Resources.LicenseActivator_Register_Wrong_License_Key);
+            _reporter.DisplayMessage(Resources.LicenseActivator_Register_Wrong_License_Key);
             return ClientRegistrationResponseCode.WrongLicenseCode;
         }
 
@@ -51,7 +51,7 @@ internal sealed class LicenseClient {
         mediatorLocalRegistration = messageSender.RegisterLicense(onlineRegistrationCode);
 
         if(mediatorLocalRegistration == null) {
-            _core.DisplayMessage("LocalRegistration == null unable to read response from the server");
+            _reporter.DisplayMessage("LocalRegistration == null unable to read response from the server");
             return ClientRegistrationResponseCode.CannotRegister;
         }
 
@@ -59,9 +59,9 @@ internal sealed class LicenseClient {
             mediatorLocalRegistration.ClientResponseCode != ClientRegistrationResponseCode.ComputersLimit) {
 
             if (!String.IsNullOrEmpty(mediatorLocalRegistration.Message)) {
-                _core.DisplayMessage(mediatorLocalRegistration.Message);
+                _reporter.DisplayMessage(mediatorLocalRegistration.Message);
             } else {
-                _core.DisplayMessage(mediatorLocalRegistration.ClientResponseCode.ToString());
+                _reporter.DisplayMessage(mediatorLocalRegistration.ClientResponseCode.ToString());
             }
         }
 
@@ -81,14 +81,14 @@ internal sealed class LicenseClient {
         // First level of protection
         Boolean renewalCodeValid = VerifyRenewalCodeBasic(projectOptions.ProtectionScheme, onlineRenewalCode);
         if (!renewalCodeValid) {
-            _core.DisplayMessage(Resources.LicenseActivator_Renew_Wrong_Renewal_Key);
+            _reporter.DisplayMessage(Resources.LicenseActivator_Renew_Wrong_Renewal_Key);
             return ClientRenewalResponseCode.WrongRenewalCode;
         }
 
         // Second level of protection
         Boolean basicKeyValid = VerifyCodeBasic(projectOptions.ProtectionScheme, onlineRegistrationCode);
         if (!basicKeyValid) {
-            _core.DisplayMessage(Resources.LicenseActivator_Register_Wrong_License_Key);
+            _reporter.DisplayMessage(Resources.LicenseActivator_Register_Wrong_License_Key);
             return ClientRenewalResponseCode.WrongLicenseCode;
         }
 
@@ -97,15 +97,15 @@ internal sealed class LicenseClient {
         localRenewal = messageSender.GetRenewal(onlineRenewalCode, onlineRegistrationCode);
 
         if (localRenewal == null) {
-            _core.DisplayMessage("No headers found in response");
+            _reporter.DisplayMessage("No headers found in response");
             return ClientRenewalResponseCode.CannotRenew;
         }
 
         if (localRenewal.ClientResponseCode != ClientRenewalResponseCode.Ok) {
             if (!String.IsNullOrEmpty(localRenewal.Message)) {
-                _core.DisplayMessage(localRenewal.Message);
+                _reporter.DisplayMessage(localRenewal.Message);
             } else {
-                _core.DisplayMessage(localRenewal.ClientResponseCode.ToString());
+                _reporter.DisplayMessage(localRenewal.ClientResponseCode.ToString());
             }
 
             return localRenewal.ClientResponseCode;
