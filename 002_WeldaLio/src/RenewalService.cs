@@ -53,7 +53,7 @@ internal sealed class RenewalService
         // so the private method enforces its own precondition.
         if (_projectOptions.ProtectionScheme != ProtectionScheme.Online && _projectOptions.ProtectionScheme != ProtectionScheme.SemiOnline)
         {
-            throw new ApplicationException(StrValues.ErrorMethodNotAvailableForWithoutWithoutTheSaleOfServers);
+            throw new ApplicationException(StrValues.ErrorMethodAvailableOnlyOnline);
         }
 
         var request = new RenewalRequest();
@@ -98,7 +98,7 @@ internal sealed class RenewalService
         if (string.IsNullOrEmpty(renewalCode)) return null;
         if (_projectOptions.ProtectionScheme != ProtectionScheme.Offline)
         {
-            throw new ApplicationException(StrValues.ErrorMethodNotAvailableForOnfline);
+            throw new ApplicationException(StrValues.ErrorMethodAvailableOnlyOffline);
         }
 
         DecodedRenewal renewalData;

@@ -50,7 +50,7 @@ internal sealed class UnbindService
         if (string.IsNullOrEmpty(licenseCode)) return null;
         if (_projectOptions.ProtectionScheme != ProtectionScheme.Online && _projectOptions.ProtectionScheme != ProtectionScheme.SemiOnline)
         {
-            throw new ApplicationException(StrValues.ErrorMethodNotAvailableForWithoutWithoutTheSaleOfServers);
+            throw new ApplicationException(StrValues.ErrorMethodAvailableOnlyOnline);
         }
 
         var request = new UnbindManyHardwareRequest();
@@ -82,7 +82,7 @@ internal sealed class UnbindService
         if (string.IsNullOrEmpty(licenseCode)) return null;
         if (_projectOptions.ProtectionScheme != ProtectionScheme.Offline)
         {
-            throw new ApplicationException(StrValues.ErrorMethodNotAvailableForOnfline);
+            throw new ApplicationException(StrValues.ErrorMethodAvailableOnlyOffline);
         }
 
         // No server is contacted offline; an Ok response is built locally.
