@@ -10,9 +10,9 @@ internal sealed partial class CipherSerializer
     #region Methods
 
     public static bool TryLoadEncrypted(XmlSerializer serializer, byte[] fileBytes, SymmetricKey key,
-                                        out object firstDeserializationResult)
+                                        out object result)
     {
-        firstDeserializationResult = null;
+        result = null;
 
         if (fileBytes == null)
         {
@@ -26,11 +26,11 @@ internal sealed partial class CipherSerializer
 
         try
         {
-            SymmetricCipher aesUtility = new SymmetricCipher(key);
+            SymmetricCipher cipher = new SymmetricCipher(key);
 
-            byte[] resBytes = aesUtility.Decrypt(fileBytes);
+            byte[] decrypted = cipher.Decrypt(fileBytes);
 
-            if (!XmlFileLoader.TryLoadBytes(resBytes, serializer, out firstDeserializationResult))
+            if (!XmlFileLoader.TryLoadBytes(decrypted, serializer, out result))
             {
                 return false;
             }

@@ -13,8 +13,8 @@ internal sealed partial class CipherSerializer
         if (obj == null) return null;
         if (symmetricKey == null) return null;
         var bytes = XmlFileLoader.SaveToBytes(serializer, obj);
-        var crypter = new SymmetricCipher(symmetricKey);
-        byte[] result = crypter.Encrypt(bytes);
+        var cipher = new SymmetricCipher(symmetricKey);
+        byte[] result = cipher.Encrypt(bytes);
         return result;
     }
 }

@@ -227,8 +227,8 @@ sealed class MessageSerializer {
         }
 
         try {
-            var aesEncryptorUnit = new SymmetricCipher(symmetricKey);
-            Byte[] bytesDecrypted = aesEncryptorUnit.Decrypt(bytes);
+            var cipher = new SymmetricCipher(symmetricKey);
+            Byte[] bytesDecrypted = cipher.Decrypt(bytes);
             returnValue = XmlFileLoader.LoadBytes(bytesDecrypted, serializer);
         } catch {
             return false;
@@ -256,8 +256,8 @@ sealed class MessageSerializer {
 
         Byte[] serializedBytes = XmlFileLoader.SaveToBytes(serializer, o);
 
-        var aesEncryptorUnit = new SymmetricCipher(symmetricKey);
-        Byte[] encryptedBytes = aesEncryptorUnit.Encrypt(serializedBytes);
+        var cipher = new SymmetricCipher(symmetricKey);
+        Byte[] encryptedBytes = cipher.Encrypt(serializedBytes);
 
         return encryptedBytes;
     }

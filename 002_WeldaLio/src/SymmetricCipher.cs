@@ -6,7 +6,7 @@ using WeldaLio.Bo.Core;
 
 internal sealed class SymmetricCipher : SymmetricCipherBase
 {
-    RijndaelManaged _rm;
+    RijndaelManaged _rijndael;
 
     /// <summary>
     /// KeySize follows the given key length in bits, e.g. a 32-byte key gives 256, overriding the
@@ -14,14 +14,14 @@ internal sealed class SymmetricCipher : SymmetricCipherBase
     /// </summary>
     public SymmetricCipher(SymmetricKey key) : base(key.Key, key.Vector)
     {
-        this.CreatSymmetric();
-        _rm.KeySize = key.Key.Length * 8;
+        this.CreateRijndael();
+        _rijndael.KeySize = key.Key.Length * 8;
     }
 
     public SymmetricCipher(byte[] key, byte[] vector) : base(key, vector)
     {
-        this.CreatSymmetric();
-        _rm.KeySize = key.Length * 8;
+        this.CreateRijndael();
+        _rijndael.KeySize = key.Length * 8;
     }
 
     /// <summary>
@@ -31,35 +31,35 @@ internal sealed class SymmetricCipher : SymmetricCipherBase
     public SymmetricCipher()
         : base()
     {
-        this.CreatSymmetric();
-        _rm.GenerateKey();
-        _rm.GenerateIV();
+        this.CreateRijndael();
+        _rijndael.GenerateKey();
+        _rijndael.GenerateIV();
 
         var symmetricKey = new SymmetricKey();
-        symmetricKey.Key = _rm.Key;
-        symmetricKey.Vector = _rm.IV;
+        symmetricKey.Key = _rijndael.Key;
+        symmetricKey.Vector = _rijndael.IV;
         this.SetKey(symmetricKey);
     }
 
-    private void CreatSymmetric()
+    private void CreateRijndael()
     {
         // CBC with PKCS7 and 128-bit blocks; the other side must use the same settings to decrypt.
-        _rm = new RijndaelManaged();
-        _rm.KeySize = 192;
-        _rm.BlockSize = 128;
-        _rm.Padding = PaddingMode.PKCS7;
-        _rm.Mode = CipherMode.CBC;
+        _rijndael = new RijndaelManaged();
+        _rijndael.KeySize = 192;
+        _rijndael.BlockSize = 128;
+        _rijndael.Padding = PaddingMode.PKCS7;
+        _rijndael.Mode = CipherMode.CBC;
     }
 
     public byte[] Encrypt(byte[] source)
     {
-        byte[] res = CreateCrypto(source, _rm.CreateEncryptor(GetKey().Key, GetKey().Vector));
+        byte[] res = CreateCrypto(source, _rijndael.CreateEncryptor(GetKey().Key, GetKey().Vector));
         return res;
     }
 
     public byte[] Decrypt(byte[] source)
     {
-        byte[] res = CreateCrypto(source, _rm.CreateDecryptor(GetKey().Key, GetKey().Vector));
+        byte[] res = CreateCrypto(source, _rijndael.CreateDecryptor(GetKey().Key, GetKey().Vector));
         return res;
     }
 
@@ -67,17 +67,17 @@ internal sealed class SymmetricCipher : SymmetricCipherBase
     {
         // Encoding.Default is the machine's ANSI code page, so text may differ after a round trip
         // between machines with different code pages.
-        byte[] source_byte = Encoding.Default.GetBytes(source);
-        byte[] res_byte = CreateCrypto(source_byte, _rm.CreateEncryptor(GetKey().Key, GetKey().Vector));
-        string res = Convert.ToBase64String(res_byte);
+        byte[] sourceBytes = Encoding.Default.GetBytes(source);
+        byte[] resultBytes = CreateCrypto(sourceBytes, _rijndael.CreateEncryptor(GetKey().Key, GetKey().Vector));
+        string res = Convert.ToBase64String(resultBytes);
         return res;
     }
 
     public string DecryptText(string source)
     {
-        byte[] source_byte = Convert.FromBase64String(source);
-        byte[] res_byte = CreateCrypto(source_byte, _rm.CreateDecryptor(GetKey().Key, GetKey().Vector));
-        string res = Encoding.Default.GetString(res_byte);
+        byte[] sourceBytes = Convert.FromBase64String(source);
+        byte[] resultBytes = CreateCrypto(sourceBytes, _rijndael.CreateDecryptor(GetKey().Key, GetKey().Vector));
+        string res = Encoding.Default.GetString(resultBytes);
         return res;
     }
 }
