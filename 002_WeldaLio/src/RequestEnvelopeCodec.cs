@@ -5,31 +5,31 @@ using WeldaLio.Services.Encryption;
 
 internal sealed class RequestEnvelopeCodec {
 
-    private static NativeStatusInfo PrepareRequest(RequestType requestType, Byte[] requestBytes, Byte[] requestMd5Bytes) {
+    private static NativeStatusInfo PrepareRequest(RequestType requestType, Byte[] encryptedKey, Byte[] body) {
 
         NativeStatusInfo messageContainer = new NativeStatusInfo {
             Reserved = (Int32)ConvertToResponseType(requestType),
             Code = 1,
-            SourcePath = Convert.ToBase64String(requestBytes),
-            Message = Convert.ToBase64String(requestMd5Bytes),
-            Token = Md5Service.GetHash(requestMd5Bytes)
+            SourcePath = Convert.ToBase64String(encryptedKey),
+            Message = Convert.ToBase64String(body),
+            Token = Md5Service.GetHash(body)
         };
 
         return messageContainer;
     }
 
-    public static Byte[] EncodeRequest(RequestType requestType, Byte[] requestBytes, Byte[] requestMd5Bytes) {
+    public static Byte[] EncodeRequest(RequestType requestType, Byte[] encryptedKey, Byte[] body) {
 
-        NativeStatusInfo messageContainer = PrepareRequest(requestType, requestBytes, requestMd5Bytes);
+        NativeStatusInfo messageContainer = PrepareRequest(requestType, encryptedKey, body);
 
-        Byte[] returnValue = Utility(messageContainer);
+        Byte[] returnValue = ToEnvelopeBytes(messageContainer);
 
         return returnValue;
     }
 
-    public static Boolean TryReadEnvelope(RequestType messageType, Byte[] messageData, out Byte[] requestBytes, out Byte[] requestMd5Bytes) {
-        requestBytes = null;
-        requestMd5Bytes = null;
+    public static Boolean TryReadEnvelope(RequestType messageType, Byte[] messageData, out Byte[] encryptedKey, out Byte[] body) {
+        encryptedKey = null;
+        body = null;
 
         if (messageData == null) {
             return false;
@@ -55,8 +55,8 @@ internal sealed class RequestEnvelopeCodec {
         if (!checkPassed)
             return false;
 
-        requestBytes = Convert.FromBase64String(messageContainer.SourcePath);
-        requestMd5Bytes = Convert.FromBase64String(messageContainer.Message);
+        encryptedKey = Convert.FromBase64String(messageContainer.SourcePath);
+        body = Convert.FromBase64String(messageContainer.Message);
 
         return true;
     }
@@ -88,12 +88,12 @@ internal sealed class RequestEnvelopeCodec {
         return true;
     }
 
-    private static Byte[] Utility(NativeStatusInfo messageContainer) {
+    private static Byte[] ToEnvelopeBytes(NativeStatusInfo messageContainer) {
 
         Byte[] containerBytes = StructBytesConverter.ToBytes((Object)messageContainer);
-        String newContainerBytes = Convert.ToBase64String(containerBytes);
+        String base64 = Convert.ToBase64String(containerBytes);
 
-        Byte[] requestToSend = Encoding.Default.GetBytes(newContainerBytes);
+        Byte[] requestToSend = Encoding.Default.GetBytes(base64);
 
         return requestToSend;
     }
@@ -137,26 +137,26 @@ internal sealed class RequestEnvelopeCodec {
         return returnValue;
     }
 
-    public static Byte[] EncodeRequestWithId(RequestType requestType, Byte[] requestBytes, Byte[] requestMd5Bytes, Guid requestId) {
+    public static Byte[] EncodeRequestWithId(RequestType requestType, Byte[] encryptedKey, Byte[] body, Guid requestId) {
 
         NativeCertificateInfo messageContainer = new NativeCertificateInfo {
             Flags = (Int32)ConvertToRequestType(requestType),
             Version = 1,
             ProjectId = requestId.ToString("N"),
-            ProjectPath = Convert.ToBase64String(requestBytes),
-            Details = Convert.ToBase64String(requestMd5Bytes),
-            Checksum = Md5Service.GetHash(requestMd5Bytes)
+            ProjectPath = Convert.ToBase64String(encryptedKey),
+            Details = Convert.ToBase64String(body),
+            Checksum = Md5Service.GetHash(body)
         };
 
-        Byte[] returnValue = Utility(messageContainer);
+        Byte[] returnValue = ToEnvelopeBytes(messageContainer);
 
         return returnValue;
     }
 
-    public static Boolean TryReadEnvelopeWithId(RequestType messageType, Byte[] messageData, out Byte[] requestBytes, out Byte[] requestMd5Bytes, out Guid messageId) {
+    public static Boolean TryReadEnvelopeWithId(RequestType messageType, Byte[] messageData, out Byte[] encryptedKey, out Byte[] body, out Guid messageId) {
 
-        requestBytes = null;
-        requestMd5Bytes = null;
+        encryptedKey = null;
+        body = null;
         messageId = Guid.Empty;
 
         if (messageData == null)
@@ -184,8 +184,8 @@ internal sealed class RequestEnvelopeCodec {
 
         messageId = new Guid(messageContainer.ProjectId);
 
-        requestBytes = Convert.FromBase64String(messageContainer.ProjectPath);
-        requestMd5Bytes = Convert.FromBase64String(messageContainer.Details);
+        encryptedKey = Convert.FromBase64String(messageContainer.ProjectPath);
+        body = Convert.FromBase64String(messageContainer.Details);
 
         return true;
     }
@@ -225,12 +225,12 @@ internal sealed class RequestEnvelopeCodec {
         return true;
     }
 
-    private static Byte[] Utility(NativeCertificateInfo messageContainer) {
+    private static Byte[] ToEnvelopeBytes(NativeCertificateInfo messageContainer) {
 
         Byte[] containerBytes = StructBytesConverter.ToBytes((Object)messageContainer);
-        String newContainerBytes = Convert.ToBase64String(containerBytes);
+        String base64 = Convert.ToBase64String(containerBytes);
 
-        Byte[] requestToSend = Encoding.Default.GetBytes(newContainerBytes);
+        Byte[] requestToSend = Encoding.Default.GetBytes(base64);
 
         return requestToSend;
     }
