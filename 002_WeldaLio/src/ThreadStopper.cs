@@ -5,20 +5,20 @@ internal sealed partial class ThreadStopper : IDisposable
 {
     #region Methods
 
-    private static bool SafeThreadAbort(ThreadHolder anyState)
+    private static bool SafeThreadAbort(ThreadHolder holder)
     {
-        if (!IsThreadAlive(anyState.Thread))
+        if (!IsThreadAlive(holder.Thread))
         {
             return true;
         }
 
-        anyState.Thread.Abort();
+        holder.Thread.Abort();
 
         int counter = 0;
-        if (anyState.IsLoadedWebPage)
+        if (holder.IsLoadedWebPage)
         {
-            while (anyState.Thread.ThreadState != ThreadState.Aborted &&
-                   anyState.Thread.ThreadState != ThreadState.Stopped)
+            while (holder.Thread.ThreadState != ThreadState.Aborted &&
+                   holder.Thread.ThreadState != ThreadState.Stopped)
             {
                 Thread.Sleep(10);
                 if (++counter >= 100)
@@ -29,7 +29,7 @@ internal sealed partial class ThreadStopper : IDisposable
             }
         }
 
-        anyState.Thread = null;
+        holder.Thread = null;
 
         return true;
     }

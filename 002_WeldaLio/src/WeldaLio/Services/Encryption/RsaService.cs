@@ -66,13 +66,12 @@ namespace WeldaLio.Services.Encryption {
         }
 
         /// <summary>
-        /// Although the parameter is named rsaPrivateKey, only the public exponent and modulus are
-        /// copied.
+        /// Only the public exponent and modulus are copied.
         /// </summary>
-        private static RSAParameters CreateRsaParameters(RsaPublicKey rsaPrivateKey) {
+        private static RSAParameters CreateRsaParameters(RsaPublicKey rsaPublicKey) {
             RSAParameters oParams = new RSAParameters() {
-                Exponent = rsaPrivateKey.Exponent,
-                Modulus = rsaPrivateKey.Modulus
+                Exponent = rsaPublicKey.Exponent,
+                Modulus = rsaPublicKey.Modulus
             };
 
             return oParams;
