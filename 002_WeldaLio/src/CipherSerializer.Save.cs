@@ -14,7 +14,6 @@ internal sealed partial class CipherSerializer
         if (symmetricKey == null) return null;
         var bytes = XmlFileLoader.SaveToBytes(serializer, obj);
         var cipher = new SymmetricCipher(symmetricKey);
-        byte[] result = cipher.Encrypt(bytes);
-        return result;
+        return cipher.Encrypt(bytes);
     }
 }

@@ -153,9 +153,7 @@ sealed class MessageSerializer {
     public static Boolean TryDeserializeRequest(RequestType requestType, Byte[] bytes, SymmetricKey symmetricKey, out Object returnValue) {
         XmlSerializer serializer = GetRequestSerializer(requestType);
 
-        Boolean retVal = DeserializeFromBytesEnc(serializer, bytes, symmetricKey, out returnValue);
-
-        return retVal;
+        return DeserializeFromBytesEnc(serializer, bytes, symmetricKey, out returnValue);
     }
 
     /// <summary>
@@ -169,9 +167,7 @@ sealed class MessageSerializer {
     public static Boolean TryDeserializeResponse(RequestType requestType, Byte[] bytes, SymmetricKey symmetricKey, out Object returnValue) {
         XmlSerializer serializer = GetResponseSerializer(requestType);
 
-        Boolean retVal = DeserializeFromBytesEnc(serializer, bytes, symmetricKey, out returnValue);
-
-        return retVal;
+        return DeserializeFromBytesEnc(serializer, bytes, symmetricKey, out returnValue);
     }
 
 
@@ -185,9 +181,7 @@ sealed class MessageSerializer {
     public static Byte[] SerializeRequest(RequestType requestType, Object o, SymmetricKey symmetricKey) {
         XmlSerializer serializer = GetRequestSerializer(requestType);
 
-        Byte[] retVal = SerializeToBytesEnc(serializer, o, symmetricKey);
-
-        return retVal;
+        return SerializeToBytesEnc(serializer, o, symmetricKey);
     }
 
     /// <summary>
@@ -200,9 +194,7 @@ sealed class MessageSerializer {
     public static Byte[] SerializeResponse(RequestType requestType, Object o, SymmetricKey symmetricKey) {
         XmlSerializer serializer = GetResponseSerializer(requestType);
 
-        Byte[] retVal = SerializeToBytesEnc(serializer, o, symmetricKey);
-
-        return retVal;
+        return SerializeToBytesEnc(serializer, o, symmetricKey);
     }
     #endregion
 
@@ -257,9 +249,7 @@ sealed class MessageSerializer {
         Byte[] serializedBytes = XmlFileLoader.SaveToBytes(serializer, o);
 
         var cipher = new SymmetricCipher(symmetricKey);
-        Byte[] encryptedBytes = cipher.Encrypt(serializedBytes);
-
-        return encryptedBytes;
+        return cipher.Encrypt(serializedBytes);
     }
 
     /// <summary>

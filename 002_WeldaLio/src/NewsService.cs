@@ -57,9 +57,7 @@ internal sealed class NewsService
 
         var response = (SubscribeForNewsResponse)responseObj;
 
-        var result = SubscribeForNewsResponseToLocalSubscribeForNewsResponse(response);
-
-        return result;
+        return SubscribeForNewsResponseToLocalSubscribeForNewsResponse(response);
     }
 
 

@@ -77,9 +77,7 @@ internal sealed class RenewalService
 
         var response = (RenewalResponse)responseObj;
 
-        var result = RenewalResponseToLocalRenewal(response);
-
-        return result;
+        return RenewalResponseToLocalRenewal(response);
     }
 
     private LocalRenewal RenewalOffline(string renewalCode, string licenseCode)

@@ -7,24 +7,20 @@ internal sealed class RequestEnvelopeCodec {
 
     private static NativeStatusInfo PrepareRequest(RequestType requestType, Byte[] encryptedKey, Byte[] body) {
 
-        NativeStatusInfo messageContainer = new NativeStatusInfo {
+        return new NativeStatusInfo {
             Reserved = (Int32)ConvertToResponseType(requestType),
             Code = 1,
             SourcePath = Convert.ToBase64String(encryptedKey),
             Message = Convert.ToBase64String(body),
             Token = Md5Service.GetHash(body)
         };
-
-        return messageContainer;
     }
 
     public static Byte[] EncodeRequest(RequestType requestType, Byte[] encryptedKey, Byte[] body) {
 
         NativeStatusInfo messageContainer = PrepareRequest(requestType, encryptedKey, body);
 
-        Byte[] returnValue = ToEnvelopeBytes(messageContainer);
-
-        return returnValue;
+        return ToEnvelopeBytes(messageContainer);
     }
 
     public static Boolean TryReadEnvelope(RequestType messageType, Byte[] messageData, out Byte[] encryptedKey, out Byte[] body) {
@@ -50,9 +46,7 @@ internal sealed class RequestEnvelopeCodec {
         catch {
             return false;
         }
-        Boolean checkPassed = CheckMessageReceived(messageContainer, messageType);
-
-        if (!checkPassed)
+        if (!CheckMessageReceived(messageContainer, messageType))
             return false;
 
         encryptedKey = Convert.FromBase64String(messageContainer.SourcePath);
@@ -90,12 +84,10 @@ internal sealed class RequestEnvelopeCodec {
 
     private static Byte[] ToEnvelopeBytes(NativeStatusInfo messageContainer) {
 
-        Byte[] containerBytes = StructBytesConverter.ToBytes((Object)messageContainer);
+        Byte[] containerBytes = StructBytesConverter.ToBytes(messageContainer);
         String base64 = Convert.ToBase64String(containerBytes);
 
-        Byte[] requestToSend = Encoding.Default.GetBytes(base64);
-
-        return requestToSend;
+        return Encoding.Default.GetBytes(base64);
     }
 
     private static MessageType ConvertToResponseType(RequestType requestType)
@@ -148,9 +140,7 @@ internal sealed class RequestEnvelopeCodec {
             Checksum = Md5Service.GetHash(body)
         };
 
-        Byte[] returnValue = ToEnvelopeBytes(messageContainer);
-
-        return returnValue;
+        return ToEnvelopeBytes(messageContainer);
     }
 
     public static Boolean TryReadEnvelopeWithId(RequestType messageType, Byte[] messageData, out Byte[] encryptedKey, out Byte[] body, out Guid messageId) {
@@ -177,9 +167,7 @@ internal sealed class RequestEnvelopeCodec {
             return false;
         }
 
-        Boolean checkPassed = CheckMessageReceived(messageContainer, messageType);
-
-        if (!checkPassed)
+        if (!CheckMessageReceived(messageContainer, messageType))
             return false;
 
         messageId = new Guid(messageContainer.ProjectId);
@@ -227,12 +215,10 @@ internal sealed class RequestEnvelopeCodec {
 
     private static Byte[] ToEnvelopeBytes(NativeCertificateInfo messageContainer) {
 
-        Byte[] containerBytes = StructBytesConverter.ToBytes((Object)messageContainer);
+        Byte[] containerBytes = StructBytesConverter.ToBytes(messageContainer);
         String base64 = Convert.ToBase64String(containerBytes);
 
-        Byte[] requestToSend = Encoding.Default.GetBytes(base64);
-
-        return requestToSend;
+        return Encoding.Default.GetBytes(base64);
     }
 
     private static MessageType ConvertToRequestType(RequestType requestType) {

@@ -53,14 +53,12 @@ internal sealed class SymmetricCipher : SymmetricCipherBase
 
     public byte[] Encrypt(byte[] source)
     {
-        byte[] res = CreateCrypto(source, _rijndael.CreateEncryptor(GetKey().Key, GetKey().Vector));
-        return res;
+        return CreateCrypto(source, _rijndael.CreateEncryptor(GetKey().Key, GetKey().Vector));
     }
 
     public byte[] Decrypt(byte[] source)
     {
-        byte[] res = CreateCrypto(source, _rijndael.CreateDecryptor(GetKey().Key, GetKey().Vector));
-        return res;
+        return CreateCrypto(source, _rijndael.CreateDecryptor(GetKey().Key, GetKey().Vector));
     }
 
     public string EncryptText(string source)
@@ -69,15 +67,13 @@ internal sealed class SymmetricCipher : SymmetricCipherBase
         // between machines with different code pages.
         byte[] sourceBytes = Encoding.Default.GetBytes(source);
         byte[] resultBytes = CreateCrypto(sourceBytes, _rijndael.CreateEncryptor(GetKey().Key, GetKey().Vector));
-        string res = Convert.ToBase64String(resultBytes);
-        return res;
+        return Convert.ToBase64String(resultBytes);
     }
 
     public string DecryptText(string source)
     {
         byte[] sourceBytes = Convert.FromBase64String(source);
         byte[] resultBytes = CreateCrypto(sourceBytes, _rijndael.CreateDecryptor(GetKey().Key, GetKey().Vector));
-        string res = Encoding.Default.GetString(resultBytes);
-        return res;
+        return Encoding.Default.GetString(resultBytes);
     }
 }

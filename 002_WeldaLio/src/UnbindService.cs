@@ -72,9 +72,7 @@ internal sealed class UnbindService
 
         var response = (UnbindManyHardwareResponse)responseObj;
 
-        var result = UnbindManyHardwareResponseToLocalUnbindHardwareResponse(response);
-
-        return result;
+        return UnbindManyHardwareResponseToLocalUnbindHardwareResponse(response);
     }
 
     private LocalUnbindManyHardware UnbindFromHardwareOffline(string licenseCode)
@@ -88,9 +86,7 @@ internal sealed class UnbindService
         // No server is contacted offline; an Ok response is built locally.
         var response = new UnbindManyHardwareResponse(UnbindHardwareResponseCode.Ok.ToString(), UnbindHardwareResponseCode.Ok);
 
-        var result = UnbindManyHardwareResponseToLocalUnbindHardwareResponse(response);
-
-        return result;
+        return UnbindManyHardwareResponseToLocalUnbindHardwareResponse(response);
 
     }
 

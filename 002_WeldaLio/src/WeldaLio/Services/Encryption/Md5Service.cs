@@ -8,10 +8,9 @@ namespace WeldaLio.Services.Encryption {
         /// different hash.
         /// </summary>
         public static string GetHash(string input, Encoding encoding) {
-            byte[] hash = encoding.GetBytes(input);
+            byte[] bytes = encoding.GetBytes(input);
 
-            string strMd5 = GetHash(hash);
-            return strMd5;
+            return GetHash(bytes);
         }
 
         public static string GetHash(byte[] input) {
@@ -20,8 +19,7 @@ namespace WeldaLio.Services.Encryption {
 
                 // Base64 rather than hex, so the hashes these are compared against must also be
                 // Base64.
-                string strMd5 = System.Convert.ToBase64String(md5);
-                return strMd5;
+                return System.Convert.ToBase64String(md5);
             }
         }
 
@@ -30,15 +28,13 @@ namespace WeldaLio.Services.Encryption {
 
             // Ordinal, case-sensitive comparison; this matters for Base64 text, where letter case
             // changes the value.
-            bool isEqual = (strMd5 == hash);
-            return isEqual;
+            return strMd5 == hash;
         }
 
         public static bool IsEqual(string input, Encoding encoding, string hash) {
             string strMd5 = GetHash(input, encoding);
 
-            bool isEqual = (strMd5 == hash);
-            return isEqual;
+            return strMd5 == hash;
         }
     }
 }

@@ -14,20 +14,18 @@ namespace WeldaLio.Services.Encryption {
                 // true exports the private parts as well, so the result is a full private key.
                 RSAParameters oParams = csp.ExportParameters(true);
             
-                RsaKey rsaPrivateKey = CreateRsaKey(oParams);
-                return rsaPrivateKey;
+                return CreateRsaKey(oParams);
             }
         }
 
         public static RsaKey CreateRsaKey() {
             // Fixed 2048-bit modulus. With PKCS#1 v1.5 padding this limits one Encrypt call to 245
             // bytes (256 - 11).
-            RsaKey rsaPrivateKey = CreateRsaKey(2048);
-            return rsaPrivateKey;
+            return CreateRsaKey(2048);
         }
 
         private static RsaKey CreateRsaKey(RSAParameters oParams) {
-            RsaKey rsaPrivateKey = new RsaKey() {
+            return new RsaKey() {
                 D = oParams.D,
                 Dp = oParams.DP,
                 Dq = oParams.DQ,
@@ -37,21 +35,17 @@ namespace WeldaLio.Services.Encryption {
                 P = oParams.P,
                 Q = oParams.Q
             };
-
-            return rsaPrivateKey;
         }
 
         private static RsaPublicKey CreateRsaPublicKey(RSAParameters oParams) {
-            RsaPublicKey rsaPublicKey = new RsaPublicKey() {
+            return new RsaPublicKey() {
                 Exponent = oParams.Exponent,
                 Modulus = oParams.Modulus
             };
-
-            return rsaPublicKey;
         }
 
         private static RSAParameters CreateRsaParameters(RsaKey rsaPrivateKey) {
-            RSAParameters oParams = new RSAParameters() {
+            return new RSAParameters() {
                 D = rsaPrivateKey.D,
                 DP = rsaPrivateKey.Dp,
                 DQ = rsaPrivateKey.Dq, 
@@ -61,20 +55,16 @@ namespace WeldaLio.Services.Encryption {
                 P = rsaPrivateKey.P,
                 Q = rsaPrivateKey.Q
             };
-
-            return oParams;
         }
 
         /// <summary>
         /// Only the public exponent and modulus are copied.
         /// </summary>
         private static RSAParameters CreateRsaParameters(RsaPublicKey rsaPublicKey) {
-            RSAParameters oParams = new RSAParameters() {
+            return new RSAParameters() {
                 Exponent = rsaPublicKey.Exponent,
                 Modulus = rsaPublicKey.Modulus
             };
-
-            return oParams;
         }
 
         public static byte[] Encrypt(byte[] dataToEncrypt, RsaPublicKey rsaPublicKey) {
@@ -85,8 +75,7 @@ namespace WeldaLio.Services.Encryption {
 
                 // false selects PKCS#1 v1.5 padding instead of OAEP; Decrypt must use the same
                 // padding.
-                byte[] dataEncrypted = rsa.Encrypt(dataToEncrypt, false);
-                return dataEncrypted;
+                return rsa.Encrypt(dataToEncrypt, false);
             }
         }
 
@@ -96,8 +85,7 @@ namespace WeldaLio.Services.Encryption {
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider()) {
                 rsa.ImportParameters(oParams);
 
-                byte[] dataToEncrypt = rsa.Decrypt(dataEncrypted, false);
-                return dataToEncrypt;
+                return rsa.Decrypt(dataEncrypted, false);
             }
         }
 
@@ -146,23 +134,18 @@ namespace WeldaLio.Services.Encryption {
 
                 // The blob is the CSP binary format, which only ImportKeyInternal or another CSP
                 // can read back.
-                byte[] data = rsa.ExportCspBlob(exportPrivateKey);
-                return data;
+                return rsa.ExportCspBlob(exportPrivateKey);
             }
         }
 
         public static byte[] ExportKey(RsaKey rsaPrivateKey) {
             RSAParameters oParams = CreateRsaParameters(rsaPrivateKey);
-            byte[] data = ExportKeyInternal(oParams, true);
-
-            return data;
+            return ExportKeyInternal(oParams, true);
         }
 
         public static byte[] ExportKey(RsaPublicKey rsaPublicKey) {
             RSAParameters oParams = CreateRsaParameters(rsaPublicKey);
-            byte[] data = ExportKeyInternal(oParams, false);
-
-            return data;
+            return ExportKeyInternal(oParams, false);
         }
 
         /// <summary>
@@ -223,8 +206,7 @@ namespace WeldaLio.Services.Encryption {
             // Malformed text throws FormatException rather than returning false.
             byte[] bytesFixed = System.Convert.FromBase64String(strBase64);
 
-            bool bImported = ImportKey(bytesFixed, out rsaPrivateKey);
-            return bImported;
+            return ImportKey(bytesFixed, out rsaPrivateKey);
         }
 
         public static bool ImportKeyFromFileBase64(string filePathName, out RsaPublicKey rsaPublicKey) {
@@ -237,8 +219,7 @@ namespace WeldaLio.Services.Encryption {
             string strBase64 = Encoding.Default.GetString(bytes);
             byte[] bytesFixed = System.Convert.FromBase64String(strBase64);
 
-            bool bImported = ImportKey(bytesFixed, out rsaPublicKey);
-            return bImported;
+            return ImportKey(bytesFixed, out rsaPublicKey);
         }
 
         /// <summary>
@@ -265,8 +246,7 @@ namespace WeldaLio.Services.Encryption {
             bool bIsOk = ReadFile(filePathName, out bytes);
             if (!bIsOk) return false;
 
-            bool bImported = ImportKey(bytes, out rsaPrivateKey);
-            return bImported;
+            return ImportKey(bytes, out rsaPrivateKey);
         }
 
         public static bool ImportKeyFromFile(string filePathName, out RsaPublicKey rsaPublicKey) {
@@ -276,8 +256,7 @@ namespace WeldaLio.Services.Encryption {
             bool bIsOk = ReadFile(filePathName, out bytes);
             if (!bIsOk) return false;
 
-            bool bImported = ImportKey(bytes, out rsaPublicKey);
-            return bImported;
+            return ImportKey(bytes, out rsaPublicKey);
         }
     }
 }
