@@ -175,9 +175,7 @@ namespace WeldaLio.Services.Encryption {
             rsaPrivateKey = null;
 
             RSAParameters oParams;
-            var bIsOk = ImportKeyInternal(bytesBlob, true, out oParams);
-
-            if (!bIsOk) return false;
+            if (!ImportKeyInternal(bytesBlob, true, out oParams)) return false;
 
             rsaPrivateKey = CreateRsaKey(oParams);
             return true;
@@ -187,9 +185,7 @@ namespace WeldaLio.Services.Encryption {
             rsaPublicKey = null;
 
             RSAParameters oParams;
-            var bIsOk = ImportKeyInternal(bytesBlob, false, out oParams);
-
-            if (!bIsOk) return false;
+            if (!ImportKeyInternal(bytesBlob, false, out oParams)) return false;
 
             rsaPublicKey = CreateRsaPublicKey(oParams);
             return true;
@@ -199,8 +195,7 @@ namespace WeldaLio.Services.Encryption {
             rsaPrivateKey = null;
 
             byte[] bytes;
-            bool bIsOk = ReadFile(filePathName, out bytes);
-            if (!bIsOk) return false;
+            if (!ReadFile(filePathName, out bytes)) return false;
 
             string strBase64 = Encoding.Default.GetString(bytes);
             // Malformed text throws FormatException rather than returning false.
@@ -213,8 +208,7 @@ namespace WeldaLio.Services.Encryption {
             rsaPublicKey = null;
             
             byte[] bytes;
-            bool bIsOk = ReadFile(filePathName, out bytes);
-            if (!bIsOk) return false;
+            if (!ReadFile(filePathName, out bytes)) return false;
 
             string strBase64 = Encoding.Default.GetString(bytes);
             byte[] bytesFixed = System.Convert.FromBase64String(strBase64);
@@ -243,8 +237,7 @@ namespace WeldaLio.Services.Encryption {
             rsaPrivateKey = null;
             
             byte[] bytes;
-            bool bIsOk = ReadFile(filePathName, out bytes);
-            if (!bIsOk) return false;
+            if (!ReadFile(filePathName, out bytes)) return false;
 
             return ImportKey(bytes, out rsaPrivateKey);
         }
@@ -253,8 +246,7 @@ namespace WeldaLio.Services.Encryption {
             rsaPublicKey = null;
 
             byte[] bytes;
-            bool bIsOk = ReadFile(filePathName, out bytes);
-            if (!bIsOk) return false;
+            if (!ReadFile(filePathName, out bytes)) return false;
 
             return ImportKey(bytes, out rsaPublicKey);
         }
