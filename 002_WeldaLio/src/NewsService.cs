@@ -35,11 +35,11 @@ internal sealed class NewsService
     public LocalSubscribeForNews SubscribeForNews(string email)
     {
         if (string.IsNullOrEmpty(email)) return null;
-        var platform = new PlatformBindingsFactory();
+        var bindingsFactory = new PlatformBindingsFactory();
 
         var request = new SubscribeForNewsRequest();
         request.ClientRsaPublicKey = null;
-        request.PlatformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
+        request.PlatformBindings = bindingsFactory.GetPlatformBindings(_projectOptions.PlatformType);
         request.Email = email.ToLowerInvariant();
 
         RsaPublicKey serverKey;

@@ -24,10 +24,10 @@ internal sealed class RegistrationRequester
     /// </summary>
     public LocalRegistration RegisterLicense(string licenseCode)
     {
-        var platform = new PlatformBindingsFactory();
+        var bindingsFactory = new PlatformBindingsFactory();
         var request = new RegistrationRequest();
         request.LicenseCode = licenseCode;
-        request.PlatformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
+        request.PlatformBindings = bindingsFactory.GetPlatformBindings(_projectOptions.PlatformType);
 
         RsaPublicKey serverKey;
         RsaService.ImportKey(_projectOptions.RsaPublicKeyBlob, out serverKey);

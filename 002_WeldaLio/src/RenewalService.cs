@@ -321,8 +321,8 @@ internal sealed class RenewalService
 
         if (!ok) return null;
 
-        var platform = new PlatformBindingsFactory();
-        var platformBindings = platform.GetPlatformBindings(_projectOptions.PlatformType);
+        var bindingsFactory = new PlatformBindingsFactory();
+        var platformBindings = bindingsFactory.GetPlatformBindings(_projectOptions.PlatformType);
 
         SymmetricKey storageKey = KeyCodec.AesKeyImport(_projectOptions.AesEncryptionKey);
 

@@ -33,8 +33,8 @@ internal sealed class RequestEnvelopeCodec {
 
         NativeStatusInfo messageContainer;
         try {
-            String dataMessage = Encoding.Default.GetString(messageData);
-            Byte[] data = Convert.FromBase64String(dataMessage);
+            String base64 = Encoding.Default.GetString(messageData);
+            Byte[] data = Convert.FromBase64String(base64);
             Object obj = StructBytesConverter.FromBytes(data, typeof(NativeStatusInfo));
 
             if (obj == null)
@@ -154,8 +154,8 @@ internal sealed class RequestEnvelopeCodec {
 
         NativeCertificateInfo messageContainer;
         try {
-            String dataMessage = Encoding.Default.GetString(messageData);
-            Byte[] data = Convert.FromBase64String(dataMessage);
+            String base64 = Encoding.Default.GetString(messageData);
+            Byte[] data = Convert.FromBase64String(base64);
             Object obj = StructBytesConverter.FromBytes(data, typeof(NativeCertificateInfo));
 
             if (obj == null)

@@ -199,9 +199,9 @@ namespace WeldaLio.Services.Encryption {
 
             string strBase64 = Encoding.Default.GetString(bytes);
             // Malformed text throws FormatException rather than returning false.
-            byte[] bytesFixed = System.Convert.FromBase64String(strBase64);
+            byte[] keyBlob = System.Convert.FromBase64String(strBase64);
 
-            return ImportKey(bytesFixed, out rsaPrivateKey);
+            return ImportKey(keyBlob, out rsaPrivateKey);
         }
 
         public static bool ImportKeyFromFileBase64(string filePathName, out RsaPublicKey rsaPublicKey) {
@@ -211,9 +211,9 @@ namespace WeldaLio.Services.Encryption {
             if (!ReadFile(filePathName, out bytes)) return false;
 
             string strBase64 = Encoding.Default.GetString(bytes);
-            byte[] bytesFixed = System.Convert.FromBase64String(strBase64);
+            byte[] keyBlob = System.Convert.FromBase64String(strBase64);
 
-            return ImportKey(bytesFixed, out rsaPublicKey);
+            return ImportKey(keyBlob, out rsaPublicKey);
         }
 
         /// <summary>
