@@ -235,10 +235,9 @@ namespace Vallera.ExpressApp.Validation {
         }
 
         public string GetMessageTemplateFoundObjectsCalculator() {
-            // The found-objects text is declared on IModelMessageTemplateRuleSearchObject, so the
-            // shared template node is cast to that interface. The cast throws if the node does not
-            // implement it.
-            return ((IModelMessageTemplateRuleSearchObject)ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique).MessageTemplateFoundObjects;
+            // The found-objects text is declared on IModelMessageTemplateRuleSearchObject, which the
+            // shared template node's interface extends.
+            return ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique.MessageTemplateFoundObjects;
         }
 
         public static object GetStaticMessageTemplateFoundObjectsCalculator(ModelNode node) {
@@ -246,9 +245,9 @@ namespace Vallera.ExpressApp.Validation {
         }
 
         public string GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator() {
-            // The collection texts come through IModelMessageTemplateRuleCollectionProperty, cast
-            // the same way and with the same failure if it is missing.
-            return ((IModelMessageTemplateRuleCollectionProperty)ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique).MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
+            // The collection texts come through IModelMessageTemplateRuleCollectionProperty, which it
+            // extends too.
+            return ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
         }
 
         public static object GetStaticMessageTemplateTargetDoesNotSatisfyCollectionCriteriaCalculator(ModelNode node) {
@@ -256,7 +255,7 @@ namespace Vallera.ExpressApp.Validation {
         }
 
         public string GetMessageTemplateCollectionValidationMessageSuffixCalculator() {
-            return ((IModelMessageTemplateRuleCollectionProperty)ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique).MessageTemplateCollectionValidationMessageSuffix;
+            return ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique.MessageTemplateCollectionValidationMessageSuffix;
         }
 
         public static object GetStaticMessageTemplateCollectionValidationMessageSuffixCalculator(ModelNode node) {
@@ -274,7 +273,7 @@ namespace Vallera.ExpressApp.Validation {
         public string GetMessageTemplateSkipNullOrEmptyValuesCalculator() {
             // The skip and target-criteria texts are read through IModelMessageTemplateRuleBase,
             // the interface that base rule templates share.
-            return ((IModelMessageTemplateRuleBase)ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique).MessageTemplateSkipNullOrEmptyValues;
+            return ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique.MessageTemplateSkipNullOrEmptyValues;
         }
 
         public static object GetStaticMessageTemplateSkipNullOrEmptyValuesCalculator(ModelNode node) {
@@ -282,7 +281,7 @@ namespace Vallera.ExpressApp.Validation {
         }
 
         public string GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator() {
-            return ((IModelMessageTemplateRuleBase)ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique).MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+            return ErrorMessageTemplates.RuleCombinationOfPropertiesIsUnique.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
         }
 
         public static object GetStaticMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator(ModelNode node) {

@@ -165,10 +165,9 @@ namespace Vallera.ExpressApp.Validation {
         }
 
         public string GetMessageTemplateSkipNullOrEmptyValuesCalculator() {
-            // Base-rule texts are declared on IModelMessageTemplateRuleBase, so the shared
-            // template node is cast to it. The cast throws if the node does not implement that
-            // interface.
-            return ((IModelMessageTemplateRuleBase)ErrorMessageTemplates.RuleRequiredForAtLeast1Property).MessageTemplateSkipNullOrEmptyValues;
+            // Base-rule texts are declared on IModelMessageTemplateRuleBase, which the shared
+            // template node's interface extends.
+            return ErrorMessageTemplates.RuleRequiredForAtLeast1Property.MessageTemplateSkipNullOrEmptyValues;
         }
 
         public static object GetStaticMessageTemplateSkipNullOrEmptyValuesCalculator(ModelNode node) {
@@ -176,7 +175,7 @@ namespace Vallera.ExpressApp.Validation {
         }
 
         public string GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator() {
-            return ((IModelMessageTemplateRuleBase)ErrorMessageTemplates.RuleRequiredForAtLeast1Property).MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+            return ErrorMessageTemplates.RuleRequiredForAtLeast1Property.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
         }
 
         public static object GetStaticMessageTemplateTargetDoesNotSatisfyTargetCriteriaCalculator(ModelNode node) {
